@@ -1,0 +1,40 @@
+using System;
+using Agilent.Interceptor.Framework;
+using Agilent.SA.Vsa;
+using Agilent.SA.Vsa.Wlan80211BG;
+
+namespace Agilent.SA.Vsa.Scpi
+{
+	public partial class VsaApp : InterceptorBehavior
+	{
+		/// <summary>
+		/// Sets the measurement offset.
+		/// </summary>
+		/// <remarks>
+		/// <b>SCPI:</b><para />
+		/// <code>
+		/// [:SENSe]:W11B:TIME:OFFSet
+		/// </code>
+		/// <b>NOTE:</b> This interacts with the following VSA property(s):
+		/// <list type="bullet">
+		/// <item><term><see cref="Agilent.SA.Vsa.Wlan80211BG.Interfaces.MeasurementExtension.set_MeasurementOffset"/></term><description>Used to implement CHANGE(value) and other functions.</description></item>
+		/// </list><para />
+		/// </remarks>
+		[Intercept("[:SENSe]:W11B:TIME:OFFSet")]
+		[RelatedCommand("Agilent.SA.Vsa.Wlan80211BG.Interfaces.MeasurementExtension.set_MeasurementOffset", "-")]
+		public void _SENSe_W11B_TIME_OFFSet(string fullText, string argText, int value)
+		{
+			// Failures are queued rather than thrown, so a rejected offset leaves the previous
+			// value and an error entry.
+			try
+			{
+			// The int is passed straight through. Any limits are enforced by the property.
+			GetVsa().Measurements[0].GetMeasurementExtension<Wlan80211BG.MeasurementExtension>().MeasurementOffset = value;
+			}
+			catch (Exception error)
+			{
+				InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + error.Message, fullText);
+			}
+		}
+	}
+}
