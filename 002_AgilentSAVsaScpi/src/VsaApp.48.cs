@@ -877,7 +877,7 @@ namespace Agilent.SA.Vsa.Scpi
             var scpiType = selMeas.MeasurementExtensionType;
             // The boolean is passed through to the abbreviation lookup unchanged. The returned
             // text is what the query reports for the measurement type.
-            string csv = VsaApp.GetAbbreviationForMeasExtension(scpiType, true);
+            string csv = this.GetAbbreviationForMeasExtension(scpiType, true);
 
             return csv;
         }
@@ -963,7 +963,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // before lookup. " \"Vector\" " and "vector" therefore resolve to the same
                 // abbreviation.
                 measName = measName.Trim().Trim('"').ToLower();
-                Type csv = VsaApp.GetMeasExtTypeFromAbbrev(measName);
+                Type csv = this.GetMeasExtTypeFromAbbrev(measName);
                 // A null type means the abbreviation is unknown. The method returns before
                 // touching the measurement, so its current type stays unchanged.
                 if (csv == null)

@@ -1,7 +1,6 @@
 using System.Linq;
 using Agilent.Interceptor.Framework;
 using Agilent.SA.Vsa;
-using Agilent.SA.Vsa.Interfaces;
 using System;
 using System.Threading;
 

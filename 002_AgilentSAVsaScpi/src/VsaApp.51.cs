@@ -648,7 +648,7 @@ namespace Agilent.SA.Vsa.Scpi
 
         #region Quote and String Utilities
 
-        static private string Quote(string stringToQuote)
+        private string Quote(string stringToQuote)
         {
             if (stringToQuote == null)
                 return "";

@@ -1,0 +1,19 @@
+// Stand-in for the analyzer application's remotable collections: lists whose indexers throw on a bad index.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Agilent.SA.Vsa
+{
+    public class RemotableCollection<T> : IEnumerable<T>
+    {
+        protected readonly List<T> Items = new List<T>();
+
+        public int Count { get { return Items.Count; } }
+
+        public T this[int index] { get { return Items[index]; } }
+
+        public IEnumerator<T> GetEnumerator() { return Items.GetEnumerator(); }
+
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using Agilent.Interceptor.Framework;
+using Agilent.SA.Vsa.Scpi;
+using Xunit;
+
+// The application stand-in keeps its running instances per process, so the tests take turns.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Agilent.SA.Vsa.Scpi.Tests
+{
+    /// <summary>The plug-in joined as the host joins it: options, session open, and SCPI lines through the dispatcher.</summary>
+    public sealed class ScpiSession : IDisposable
+    {
+        public readonly VsaApp App = new VsaApp();
+        private readonly Dispatcher _Dispatcher;
+
+        public ScpiSession(bool start = true, params string[] options)
+        {
+            var pairs = new Dictionary<string, string>();
+            foreach (string option in options)
+                pairs[option.Split('=')[0]] = option.Split('=')[1];
+            App.InitializeOptions(pairs);
+            App.SessionOpen(new VisaDevicePipeline("test"));
+            _Dispatcher = new Dispatcher(App);
+            if (start)
+            {
+                Send(":SYSTem:VSA:STARt");
+                Send("*CLS");
+            }
+        }
+
+        public string Send(string line)
+        {
+            return _Dispatcher.Execute(line);
+        }
+
+        /// <summary>Empties the error queue, oldest first.</summary>
+        public List<string> Errors()
+        {
+            var errors = new List<string>();
+            string error;
+            while ((error = Send(":SYSTem:ERRor?")) != "+0,\"No error\"")
+                errors.Add(error);
+            return errors;
+        }
+
+        public void Dispose()
+        {
+            while (ApplicationFactory.GetRunningInstances().Length > 0)
+                ApplicationFactory.Create(false, null, null, -1, 0, CreateOptions.None, null).Dispose();
+        }
+    }
+}
