@@ -12,18 +12,18 @@ namespace Agilent.SA.MatLib
     {
         public IntPtr next_in;
         public uint avail_in;
-        public uint total_in;
+        public CULong total_in;
         public IntPtr next_out;
         public uint avail_out;
-        public uint total_out;
+        public CULong total_out;
         public IntPtr msg;
         public IntPtr state;
         public IntPtr zalloc;
         public IntPtr zfree;
         public IntPtr opaque;
         public int data_type;
-        public uint adler;
-        public uint reserved;
+        public CULong adler;
+        public CULong reserved;
     }
 
     internal static unsafe class ZLib
@@ -114,7 +114,7 @@ namespace Agilent.SA.MatLib
             if (m_fd == null)
                 return 0;
             // Position is counted in decompressed bytes.
-            return (int)m_pStream->total_out;
+            return (int)m_pStream->total_out.Value;
         }
 
         /// <summary>
@@ -175,9 +175,9 @@ namespace Agilent.SA.MatLib
         {
             if (m_fd == null)
                 return false;
-            if ((uint)offset < m_pStream->total_out)
+            if ((uint)offset < m_pStream->total_out.Value)
                 Reset();
-            uint nSkip = (uint)(offset - (int)m_pStream->total_out);
+            uint nSkip = (uint)(offset - (int)m_pStream->total_out.Value);
             return nSkip == Read(null, 1, nSkip);
         }
 

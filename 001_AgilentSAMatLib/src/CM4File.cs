@@ -5,7 +5,7 @@ namespace Agilent.SA.MatLib
     /// <summary>
     /// Reads and writes version 4 matrices one after another through one reused matrix object.
     /// </summary>
-    public class CM4File
+    public partial class CM4File : CMFile
     {
         Stream m_fd;
         CM4Matrix m_matrix = new CM4Matrix();

@@ -4,7 +4,7 @@ using System.Text;
 
 namespace Agilent.SA.MatLib
 {
-    public class CM5FileHdr
+    public partial class CM5FileHdr
     {
         /// <summary>
         /// The header text is 124 characters padded with spaces, with a zero byte in position 124.
@@ -42,7 +42,7 @@ namespace Agilent.SA.MatLib
         }
     }
 
-    public class CM5File
+    public partial class CM5File : CMFile
     {
         Stream m_fd;
         CM5Matrix m_matrix = new CM5Matrix();

@@ -18,14 +18,14 @@ namespace Agilent.SA.MatLib
 	public partial class MatFile : IDisposable
 	{
 		private int _nCntMax;
-		private unsafe CMFile* _oFile;
+		private CMFile _oFile;
 		private string _key;
 		private bool _isComplex;
 		private Type _dataType;
 		private int _nCnt;
 		private int _nCols;
 		private int _nOffset;
-		private unsafe CMMatrix* _pMat;
+		private CMMatrix _pMat;
 		
 		/// <summary>
 		/// Null and unsupported types, including array types, are returned unchanged.

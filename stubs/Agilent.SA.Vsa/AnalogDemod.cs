@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's analog demodulation measurement extension.
 namespace Agilent.SA.Vsa.AnalogDemod
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

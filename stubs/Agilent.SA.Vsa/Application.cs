@@ -3,7 +3,7 @@ using System;
 
 namespace Agilent.SA.Vsa
 {
-    public class Application : IDisposable
+    public partial class Application : IDisposable
     {
         private bool _Disposed;
         private bool _IsVisible = true;
@@ -62,7 +62,7 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public class License
+    public partial class License
     {
         internal License(string code) { Code = code; }
         public string Code { get; private set; }
@@ -70,12 +70,12 @@ namespace Agilent.SA.Vsa
         public bool IsValid { get { return false; } }
     }
 
-    public class LicenseCollection : RemotableCollection<License>
+    public partial class LicenseCollection : RemotableCollection<License>
     {
         internal LicenseCollection() { Items.Add(new License("Base")); }
     }
 
-    public class Display
+    public partial class Display
     {
         private readonly Application _Application;
 
@@ -93,7 +93,7 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public class Hardware
+    public partial class Hardware
     {
         internal Hardware() { }
 
@@ -103,7 +103,7 @@ namespace Agilent.SA.Vsa
         public void Discover() { }
     }
 
-    public class HardwareConfigurationCollection : RemotableCollection<HardwareConfiguration>
+    public partial class HardwareConfigurationCollection : RemotableCollection<HardwareConfiguration>
     {
         internal HardwareConfigurationCollection() { Create("Default"); }
 
@@ -120,7 +120,7 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public class HardwareConfiguration
+    public partial class HardwareConfiguration
     {
         internal HardwareConfiguration(string name) { Name = name; }
         public string Name { get; private set; }
@@ -130,7 +130,7 @@ namespace Agilent.SA.Vsa
     }
 
     /// <summary>The connection strings of a configuration; new ones count only after ApplyChanges.</summary>
-    public class HardwareGroupCollection : RemotableCollection<string>
+    public partial class HardwareGroupCollection : RemotableCollection<string>
     {
         private readonly System.Collections.Generic.List<string> _Pending = new System.Collections.Generic.List<string>();
 

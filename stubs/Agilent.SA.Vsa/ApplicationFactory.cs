@@ -9,7 +9,7 @@ namespace Agilent.SA.Vsa
     public enum CreateOptions { None = 0 }
 
     /// <summary>What GetRunningInstances tells of one running application.</summary>
-    public class ApplicationIdentifier
+    public partial class ApplicationIdentifier
     {
         internal ApplicationIdentifier(Application application)
         {

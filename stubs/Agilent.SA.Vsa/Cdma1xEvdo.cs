@@ -8,7 +8,7 @@ namespace Agilent.SA.Vsa.Cdma1xEvdo
     public enum ModulationFormat { Qpsk, Psk8, Qam16 }
     public enum IQBranchType { I, Q }
 
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
         public ActiveChannelDetectionModeType ActiveChannelDetectionMode { get; set; }
         public double ChipRate { get; set; } = 1.2288e6;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Agilent.SA.Vsa
 {
-    public class RemotableCollection<T> : IEnumerable<T>
+    public partial class RemotableCollection<T> : IEnumerable<T>
     {
         protected readonly List<T> Items = new List<T>();
 

@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's custom OFDM measurement extension.
 namespace Agilent.SA.Vsa.CustomOfdm
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

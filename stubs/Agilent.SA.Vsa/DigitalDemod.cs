@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's digital demodulation measurement extension.
 namespace Agilent.SA.Vsa.DigitalDemod
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

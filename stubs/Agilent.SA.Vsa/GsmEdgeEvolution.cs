@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's GSM/EDGE measurement extension.
 namespace Agilent.SA.Vsa.GsmEdgeEvolution
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's 802.16 OFDMA measurement extension.
 namespace Agilent.SA.Vsa.Ieee80216Ofdma
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's LTE measurement extension.
 namespace Agilent.SA.Vsa.Lte
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's MB-OFDM measurement extension.
 namespace Agilent.SA.Vsa.MBOfdm
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace Agilent.SA.Vsa
 {
-    public class MeasurementCollection : RemotableCollection<Measurement>
+    public partial class MeasurementCollection : RemotableCollection<Measurement>
     {
         private readonly Application _Application;
         private int _Created;
@@ -44,11 +44,11 @@ namespace Agilent.SA.Vsa
     }
 
     /// <summary>The measurement kind that needs no extension; the default one.</summary>
-    public class VectorMeasurement
+    public partial class VectorMeasurement
     {
     }
 
-    public class Measurement
+    public partial class Measurement
     {
         private readonly Application _Application;
         private object _Extension;
@@ -103,7 +103,7 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public class Frequency
+    public partial class Frequency
     {
         public double Center { get; set; } = 1e9;
         public double Span { get; set; } = 10e6;
@@ -113,7 +113,7 @@ namespace Agilent.SA.Vsa
     [Flags]
     public enum StatusBits { Measuring = 1, MeasurementDone = 2 }
 
-    public class Status
+    public partial class Status
     {
         internal Status(StatusBits value) { Value = value; }
         public StatusBits Value { get; private set; }
@@ -122,7 +122,7 @@ namespace Agilent.SA.Vsa
     [Flags]
     public enum MeasurementDataStatus { Settling = 8, CalRequired = 131072 }
 
-    public class MeasurementData
+    public partial class MeasurementData
     {
         internal MeasurementData(MeasurementDataStatus status) { Status = status; }
         public MeasurementDataStatus Status { get; private set; }

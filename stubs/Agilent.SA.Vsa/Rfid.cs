@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's RFID measurement extension.
 namespace Agilent.SA.Vsa.Rfid
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's TD-SCDMA measurement extension.
 namespace Agilent.SA.Vsa.Tdscdma
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

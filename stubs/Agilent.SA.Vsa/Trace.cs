@@ -13,7 +13,7 @@ namespace Agilent.SA.Vsa
     public enum TracePersistence { Off, TraceDecay, TraceSum, Spectrogram }
     public enum TraceDataSelect { YAxis, XAxis, XYAxis }
 
-    public class TraceCollection : RemotableCollection<Trace>
+    public partial class TraceCollection : RemotableCollection<Trace>
     {
         private readonly Application _Application;
 
@@ -35,7 +35,7 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public class Trace
+    public partial class Trace
     {
         private double _XLeft, _XRight;
 
@@ -132,7 +132,7 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public class MarkerCollection : RemotableCollection<Marker>
+    public partial class MarkerCollection : RemotableCollection<Marker>
     {
         internal MarkerCollection()
         {
@@ -154,14 +154,14 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public class Marker
+    public partial class Marker
     {
         internal Marker() { }
         public double TraceTime { get; set; }
         public bool IsCount { get; set; }
     }
 
-    public class AcpAdjacentChannelCollection : RemotableCollection<AcpAdjacentChannel>
+    public partial class AcpAdjacentChannelCollection : RemotableCollection<AcpAdjacentChannel>
     {
         internal AcpAdjacentChannelCollection()
         {
@@ -172,7 +172,7 @@ namespace Agilent.SA.Vsa
         public bool IsRrcShape { get; set; }
     }
 
-    public class AcpAdjacentChannel
+    public partial class AcpAdjacentChannel
     {
         internal AcpAdjacentChannel() { }
         public double Alpha { get; set; } = 0.22;

@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's W-CDMA measurement extension.
 namespace Agilent.SA.Vsa.Wcdma
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's 802.11a/g/j/p measurement extension.
 namespace Agilent.SA.Vsa.Wlan80211Agjp
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the analyzer application's 802.11b/g measurement extension.
 namespace Agilent.SA.Vsa.Wlan80211BG
 {
-    public class MeasurementExtension
+    public partial class MeasurementExtension
     {
     }
 }

@@ -7,6 +7,14 @@ namespace Agilent.SA.MatLib.MatUtil
     {
         byte[] m_pText;
 
+        /// <summary>
+        /// Holds text as ASCII bytes with a terminating zero.
+        /// </summary>
+        public StringConvert(string text)
+        {
+            m_pText = System.Text.Encoding.ASCII.GetBytes(text + "\0");
+        }
+
         public void Free()
         {
             m_pText = null;
