@@ -155,6 +155,7 @@ namespace Agilent.SA.Vsa.Scpi
         /// <summary>
         /// :TRACe:LIMit:RESult:NAME?
         /// </summary>
+        [Intercept(":TRACe:LIMit:RESult:NAME?")]
         [RelatedCommand("Agilent.SA.Vsa.Interfaces.LimitResultData.Name", "-")]
         [return: ArgDetail(ArgDetailFormat.Quoted)]
         public string LimitLineResultNameQuery(string fullText, int tracIndex, int resIndex)

@@ -597,14 +597,14 @@ namespace Agilent.SA.Vsa.Scpi
                     string enumName = Enum.GetName(typeof(TraceTableFormat), valAsInt);
                     if (enumName != null)
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + valAsInt + " = " + enumName, fullText);
+                        this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + valAsInt + " = " + enumName, fullText);
                         val = (TraceTableFormat)valAsInt;
                     }
                     else
                     {
                         // A number with no matching enum member is rejected and the format is left
                         // unchanged.
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
+                        this.InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
                         return;
                     }
                 }
@@ -614,12 +614,12 @@ namespace Agilent.SA.Vsa.Scpi
                     // to case.
                     if (!IsQuoted(value))
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
+                        this.InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
                         return;
                     }
                     if (!System.Enum.TryParse<TraceTableFormat>(StripQuotes(value), true, out val))
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
+                        this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                         return;
                     }
                 }
@@ -669,12 +669,12 @@ namespace Agilent.SA.Vsa.Scpi
                     string enumName = Enum.GetName(typeof(TraceTableBitOrder), valAsInt);
                     if (enumName != null)
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + valAsInt + " = " + enumName, fullText);
+                        this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + valAsInt + " = " + enumName, fullText);
                         val = (TraceTableBitOrder)valAsInt;
                     }
                     else
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
+                        this.InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
                         return;
                     }
                 }
@@ -682,12 +682,12 @@ namespace Agilent.SA.Vsa.Scpi
                 {
                     if (!IsQuoted(value))
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
+                        this.InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
                         return;
                     }
                     if (!System.Enum.TryParse<TraceTableBitOrder>(StripQuotes(value), true, out val))
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
+                        this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                         return;
                     }
                 }
@@ -735,12 +735,12 @@ namespace Agilent.SA.Vsa.Scpi
                     string enumName = Enum.GetName(typeof(TraceSymbolShape), valAsInt);
                     if (enumName != null)
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + valAsInt + " = " + enumName, fullText);
+                        this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + valAsInt + " = " + enumName, fullText);
                         val = (TraceSymbolShape)valAsInt;
                     }
                     else
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
+                        this.InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
                         return;
                     }
                 }
@@ -748,12 +748,12 @@ namespace Agilent.SA.Vsa.Scpi
                 {
                     if (!IsQuoted(value))
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
+                        this.InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
                         return;
                     }
                     if (!System.Enum.TryParse<TraceSymbolShape>(StripQuotes(value), true, out val))
                     {
-                        this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
+                        this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                         return;
                     }
                 }

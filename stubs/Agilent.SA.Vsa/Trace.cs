@@ -128,14 +128,15 @@ namespace Agilent.SA.Vsa
             YTop = 0;
             YBottom = -100;
             IsXScaleAuto = true;
-            Markers = new MarkerCollection();
+            Markers = new MarkerCollection(this);
         }
     }
 
     public partial class MarkerCollection : RemotableCollection<Marker>
     {
-        internal MarkerCollection()
+        internal MarkerCollection(Trace trace)
         {
+            Trace = trace;
             Create();
         }
 
@@ -148,7 +149,7 @@ namespace Agilent.SA.Vsa
 
         public Marker Create()
         {
-            var marker = new Marker();
+            var marker = new Marker(Trace);
             Items.Add(marker);
             return marker;
         }
@@ -156,7 +157,7 @@ namespace Agilent.SA.Vsa
 
     public partial class Marker
     {
-        internal Marker() { }
+        internal Marker(Trace trace) { Trace = trace; }
         public double TraceTime { get; set; }
         public bool IsCount { get; set; }
     }
