@@ -628,7 +628,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				if ( DoesTraceExist( tracIndex ) )
+				if ( DoesTraceExist( tracIndex - 1 ) )
 				{
 					GetVsa().Display.Traces[tracIndex - 1].Markers.IsConsolidate = enabled;
 				}
@@ -675,7 +675,7 @@ namespace Agilent.SA.Vsa.Scpi
 		public void MarkerPolarFormat( string fullText, int tracIndex, string argText,
 			[ArgDetail("Agilent.SA.Vsa.MarkersPolar, Agilent.SA.Vsa.Interfaces")] string polarFormat )
 		{
-			if ( !DoesTraceExist( tracIndex ) )
+			if ( !DoesTraceExist( tracIndex - 1 ) )
 			{
 				InsertSystError( ErrorCodes.ObjectNotFound, "Trace does not exist", fullText );
 				return;
