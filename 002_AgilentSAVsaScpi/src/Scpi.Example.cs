@@ -1,10 +1,7 @@
 using System;
 using Agilent.Interceptor.Framework;
-using Agilent.SA.Plugin;
 using Agilent.SA.Vsa.Ieee80216Ofdm;
-using Agilent.SA.Vsa.Ieee80216Ofdm.Interfaces;
 using Agilent.SA.Vsa.Ieee80216Ofdma;
-using Agilent.SA.Vsa.Ieee80216Ofdma.Interfaces;
 
 
 namespace Agilent.SA.Vsa.Scpi

@@ -6,7 +6,7 @@ namespace Agilent.SA.Vsa.Scpi
     using Agilent.Interceptor.Framework;
 
     [BehaviorOptions(BehaviorOptionsAttribute.SearchMode.Node)]
-    public class VsaApp : InterceptorBehavior
+    public partial class VsaApp : InterceptorBehavior
     {
         #region Measurement extensions
 
