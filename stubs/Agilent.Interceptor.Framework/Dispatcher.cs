@@ -98,6 +98,12 @@ namespace Agilent.Interceptor.Framework
             return null;
         }
 
+        /// <summary>A call from another module, handed on to the behaviour whose ModuleMethodId it names; null for another id.</summary>
+        public object ModuleMethod(string moduleMethodId, string command, params object[] arguments)
+        {
+            return moduleMethodId == _Behavior.ModuleMethodId ? _Behavior.ModuleMethod(command, arguments) : null;
+        }
+
         /// <summary>Matches the input nodes against the pattern's nodes from the given positions; null when they don't fit.</summary>
         private static List<KeyValuePair<Node, int>> Match(Node[] nodes, int n, string[] input, int i)
         {

@@ -157,13 +157,12 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         {
             using (var scpi = new ScpiSession())
             {
-                Assert.Equal("VSA89600", scpi.App.ModuleMethodId);
-                scpi.App.ModuleMethod("ERR:INS", ErrorCodes.InvalidUnits, "bad unit", "detail");
-                scpi.App.ModuleMethod("ERR:INS", ErrorCodes.InvalidUnits, "too few");
+                scpi.ModuleMethod("ERR:INS", ErrorCodes.InvalidUnits, "bad unit", "detail");
+                scpi.ModuleMethod("ERR:INS", ErrorCodes.InvalidUnits, "too few");
                 Assert.Equal(new[] { "+161,\"bad unit\"" }, scpi.Errors());
-                Assert.Equal(new Version(1, 0, 0, 0), scpi.App.ModuleMethod("VERS?"));
-                Assert.Equal(true, scpi.App.ModuleMethod("*OPC?"));
-                Assert.Null(scpi.App.ModuleMethod("*OPC"));
+                Assert.Equal(new Version(1, 0, 0, 0), scpi.ModuleMethod("VERS?"));
+                Assert.Equal(true, scpi.ModuleMethod("*OPC?"));
+                Assert.Null(scpi.ModuleMethod("*OPC"));
             }
         }
 

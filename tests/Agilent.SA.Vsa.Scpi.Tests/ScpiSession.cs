@@ -30,6 +30,12 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             }
         }
 
+        /// <summary>A call from another module, as the framework hands it on.</summary>
+        public object ModuleMethod(string command, params object[] arguments)
+        {
+            return _Dispatcher.ModuleMethod("VSA89600", command, arguments);
+        }
+
         public string Send(string line)
         {
             return _Dispatcher.Execute(line);
