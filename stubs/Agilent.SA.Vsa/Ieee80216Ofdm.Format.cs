@@ -39,7 +39,7 @@ namespace Agilent.SA.Vsa.Ieee80216Ofdm
         /// <summary>Back to the defaults, for the standard given.</summary>
         public void Preset(Standard standard)
         {
-            Ieee80216Ofdma.Ieee80216Defaults.Restore(this, new MeasurementExtension());
+            ExtensionPreset.Restore(this);
             Standard = standard;
         }
     }

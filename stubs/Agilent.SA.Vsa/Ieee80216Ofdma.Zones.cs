@@ -1,6 +1,4 @@
 // Stand-in for the analyzer application's 802.16 OFDMA settings: burst profiles, zones, maps, MIMO, time and compensation.
-using System.Reflection;
-
 namespace Agilent.SA.Vsa.Ieee80216Ofdma
 {
     public enum DcdMcsType { Qpsk12, Qpsk34, Qam16_12, Qam16_34, Qam64_23 }
@@ -94,18 +92,7 @@ namespace Agilent.SA.Vsa.Ieee80216Ofdma
         /// <summary>Back to the defaults; the profile picks nothing more in this stand-in.</summary>
         public void Preset(ProfileType profile)
         {
-            Ieee80216Defaults.Restore(this, new MeasurementExtension());
-        }
-    }
-
-    /// <summary>Copies every settable property of a fresh extension onto the one being preset.</summary>
-    internal static class Ieee80216Defaults
-    {
-        internal static void Restore(object target, object defaults)
-        {
-            foreach (PropertyInfo property in target.GetType().GetProperties())
-                if (property.CanWrite)
-                    property.SetValue(target, property.GetValue(defaults));
+            ExtensionPreset.Restore(this);
         }
     }
 }
