@@ -10,7 +10,7 @@ namespace Agilent.SA.Vsa.Scpi
 	/// writes it, and no handler lets an exception escape; failures go to the error queue instead.
 	/// </summary>
 	[BehaviorOptions(BehaviorOptionsAttribute.SearchMode.AllTypes)]
-	public class VsaApp : InterceptorBehavior
+	public partial class VsaApp : InterceptorBehavior
 	{
 		[Intercept("[:SENSe]:RFID:TIME:SYNC:SOFFset?")]
 		[RelatedCommand("Agilent.SA.Vsa.Rfid.Interfaces.MeasurementExtension.get_SynchronizationSearchOffset", "-")]

@@ -1,6 +1,5 @@
 using System;
 using Agilent.Interceptor.Framework;
-using Agilent.SA.Vsa.Scpi.Lib;
 using Tdma = Agilent.SA.Vsa.Tdscdma;
 
 

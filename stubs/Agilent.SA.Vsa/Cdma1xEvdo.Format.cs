@@ -1,0 +1,32 @@
+// Stand-in for the analyzer application's 1xEV-DO format, channel and time settings.
+using System;
+
+namespace Agilent.SA.Vsa.Cdma1xEvdo
+{
+    [Flags]
+    public enum ReverseActiveChannelTypes { Pilot = 1, Acknowledgment = 2, Data = 4, DataRequestControl = 8 }
+
+    public partial class MeasurementExtension
+    {
+        public bool IsNormalized { get; set; } = true;
+        public bool IsPreambleDetectionAutomatic { get; set; } = true;
+        public bool IsPreambleIncludedInEvm { get; set; }
+        public bool IsTdmCompositeCombined { get; set; }
+        public string LongCodeMask { get; set; } = "0";
+        public string LongCodeMaskQ { get; set; } = "0";
+        public double MeasurementInterval { get; set; } = 1;
+        public double MeasurementOffset { get; set; }
+        public int PNOffset { get; set; }
+        public int PreambleLength { get; set; } = 64;
+        public double ResultLength { get; set; } = 1;
+        public ReverseActiveChannelTypes ReverseActiveChannel { get; set; } = ReverseActiveChannelTypes.Pilot;
+        public int WalshCodeLength { get; set; } = 16;
+        public int WalshCodeNumber { get; set; }
+
+        public void Preset(DirectionType direction)
+        {
+            ExtensionPreset.Restore(this);
+            Direction = direction;
+        }
+    }
+}
