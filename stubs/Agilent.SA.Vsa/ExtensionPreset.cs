@@ -1,14 +1,17 @@
-// Stand-in for the analyzer application's extension presets: every setting back to a new extension's default.
+// Stand-in for the analyzer application's measurement-extension preset: every setting back to a new extension's value.
+using System;
+using System.Reflection;
+
 namespace Agilent.SA.Vsa
 {
     internal static class ExtensionPreset
     {
-        internal static void Restore<T>(T extension) where T : new()
+        /// <summary>Copies each field of a newly made extension of the same type onto the given one.</summary>
+        internal static void Restore(object extension)
         {
-            T defaults = new T();
-            foreach (var property in typeof(T).GetProperties())
-                if (property.CanRead && property.CanWrite)
-                    property.SetValue(extension, property.GetValue(defaults));
+            object defaults = Activator.CreateInstance(extension.GetType());
+            foreach (FieldInfo field in extension.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                field.SetValue(extension, field.GetValue(defaults));
         }
     }
 }
