@@ -11,7 +11,7 @@ namespace Agilent.SA.Vsa.Scpi
     /// never propagates back to the command dispatcher.
     /// </summary>
     [BehaviorOptions(BehaviorOptionsAttribute.SearchMode.Instance)]
-    public class VsaApp : InterceptorBehavior
+    public partial class VsaApp : InterceptorBehavior
     {
         /// <summary>
         /// Calibration goes through the first measurement's selected analyzer, unlike the handlers
@@ -154,7 +154,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // Non-numeric input must be quoted. An unquoted word is a syntax error and is not
                 // parsed as a name, even if it matches a member.
-                if (!base.IsQuoted(value))
+                if (!IsQuoted(value))
                 {
                     InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
                     return;
@@ -530,7 +530,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // Unquoted text is rejected even when it spells a valid member, so callers must
                 // send the name in quotes.
-                if (!base.IsQuoted(value))
+                if (!IsQuoted(value))
                 {
                     InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
                     return;
@@ -769,7 +769,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // Quoting is required for names. A bare word fails here before any name lookup is
                 // tried.
-                if (!base.IsQuoted(value))
+                if (!IsQuoted(value))
                 {
                     InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
                     return;

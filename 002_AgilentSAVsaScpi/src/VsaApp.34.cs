@@ -560,24 +560,6 @@ namespace Agilent.SA.Vsa.Scpi
 
         #endregion
 
-        #region _APPLication_PRESet
-
-        [Intercept(":SYSTem:PRESet")]
-        [RelatedCommand("Agilent.SA.Vsa.Interfaces.Application.Preset", "-")]
-        public void _APPLication_PRESet(string fullText)
-        {
-            try
-            {
-                // Preset acts on the whole application, not on the selected measurement.
-                GetVsa().Preset();
-            }
-            catch (Exception exception)
-            {
-                InsertSystError(ErrorCodes.UnhandledException, exception.Message, fullText);
-            }
-        }
-        #endregion
-
         #region _APPLication_TITLe and _APPLication_TitleQuery
 
         [Intercept(":DISPlay:ANNotation:TITLe[:DATA]")]

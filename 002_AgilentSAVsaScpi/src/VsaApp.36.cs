@@ -1,8 +1,6 @@
 using System;
 using Agilent.Interceptor.Framework;
 using Agilent.SA.Vsa;
-using Agilent.SA.Vsa.Analog;
-using Agilent.SA.Vsa.Digital;
 
 namespace Agilent.SA.Vsa.Scpi
 {

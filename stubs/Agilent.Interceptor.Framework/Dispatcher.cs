@@ -185,7 +185,9 @@ namespace Agilent.Interceptor.Framework
                     args[p] = parameter.HasDefaultValue ? parameter.DefaultValue
                         : parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null;
             }
-            return next < values.Count ? null : args;
+            // A method that takes only argText reads its arguments itself.
+            bool readsArgText = next == 0 && parameters.Any(pi => pi.Name.ToLowerInvariant() == "argtext");
+            return next < values.Count && !readsArgText ? null : args;
         }
 
         /// <summary>Splits the argument text at commas outside quotes; the quotes stay on the strings.</summary>
