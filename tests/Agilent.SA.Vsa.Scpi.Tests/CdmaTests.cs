@@ -24,6 +24,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("\"Reverse\"", scpi.Send(":EVDO:DIRection?"));
                 Assert.Equal("\"Pilot\"", scpi.Send(":EVDO:CHAN:RACH?"));
                 Assert.Equal("1", scpi.Send(":EVDO:ADV:NORM?"));
+                scpi.Send(":EVDO:CHANnel:RACHannel:DRC ON");
+                scpi.Send(":EVDO:CHANnel:RACHannel:PILot OFF");
+                Assert.Equal("1", scpi.Send(":EVDO:CHAN:RACH:DRC?"));
+                Assert.Equal("0", scpi.Send(":EVDO:CHAN:RACH:PIL?"));
+                Assert.Equal("\"DataRequestControl\"", scpi.Send(":EVDO:CHAN:RACH?"));
                 Assert.Empty(scpi.Errors());
             }
         }
