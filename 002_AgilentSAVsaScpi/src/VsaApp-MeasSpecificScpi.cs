@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Agilent.Interceptor.Framework;
-using Interfaces = Agilent.SA.Vsa.Interfaces;
+using Agilent.SA.Vsa.CustomOfdm;
 
 namespace Agilent.SA.Vsa.Scpi
 {

@@ -1,21 +1,4 @@
 using System;
-using Agilent.SA.Vsa.Cdma1xEvdo.Interfaces;
-using Agilent.SA.Vsa.Cdma2000.Interfaces;
-using Agilent.SA.Vsa.CustomOfdm.Interfaces;
-using Agilent.SA.Vsa.DigitalDemod.Interfaces;
-using Agilent.SA.Vsa.GsmEdgeEvolution.Interfaces;
-using Agilent.SA.Vsa.Ieee80216Ofdm.Interfaces;
-using Agilent.SA.Vsa.Ieee80216Ofdma.Interfaces;
-using Agilent.SA.Vsa.Lte.Interfaces;
-using Agilent.SA.Vsa.MBOfdm.Interfaces;
-using Agilent.SA.Vsa.Rfid.Interfaces;
-using Agilent.SA.Vsa.Tdscdma.Interfaces;
-using Agilent.SA.Vsa.Wcdma.Interfaces;
-using Agilent.SA.Vsa.Wlan80211N.Interfaces;
-using Agilent.SA.Vsa.Wlan80211BG.Interfaces;
-using Agilent.SA.Vsa.Wlan80211Agjp.Interfaces;
-using Agilent.SA.Vsa.AnalogDemod.Interfaces;
-using Agilent.SA.Vsa.SignalAnalyzer;
 using BM = Agilent.SA.Vsa;
 
 namespace Agilent.SA.Vsa.Scpi
@@ -44,7 +27,7 @@ namespace Agilent.SA.Vsa.Scpi
 				{
 					// A defined number is still accepted and applied below; the Deprecated entry
 					// only warns the caller and does not stop the set.
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated,
+					InsertSystError(ErrorCodes.Deprecated,
 						"Using ints for enum types is not supported.  " + intValue.ToString()
 						+ " = " + name, fullText);
 					// The cast is safe to apply here because GetName has just confirmed that
@@ -55,7 +38,7 @@ namespace Agilent.SA.Vsa.Scpi
 				{
 					// An undefined number fails here before any setting is touched, so the
 					// measurement keeps its previous value.
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound,
+					InsertSystError(ErrorCodes.ObjectNotFound,
 						"The numeric value does not correspond to a valid option", fullText);
 					return;
 				}
@@ -66,7 +49,7 @@ namespace Agilent.SA.Vsa.Scpi
 				// rather than matched against the enum names.
 				if (!IsQuoted(value))
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError,
+					InsertSystError(ErrorCodes.SyntaxError,
 						"Argument must be enclosed in quotes: " + value, fullText);
 					return;
 				}
@@ -74,7 +57,7 @@ namespace Agilent.SA.Vsa.Scpi
 				// member name selects the same value.
 				if (!Enum.TryParse<BM.MBOfdm.ResultLengthSelection>(StripQuotes(value), true, out e))
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound,
+					InsertSystError(ErrorCodes.ObjectNotFound,
 						"Invalid value: " + value, fullText);
 					return;
 				}
@@ -90,7 +73,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Unable to set value: " + ex.Message, fullText);
 			}
         }
@@ -107,7 +90,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				// On failure the caller still gets a value of the declared return type, namely
 				// whatever GetUndefinedValue supplies for Double, and the reason goes to the error
@@ -127,7 +110,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -142,7 +125,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Boolean)GetUndefinedValue(typeof(Boolean));
 			}
@@ -157,7 +140,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -172,7 +155,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Int32)GetUndefinedValue(typeof(Int32));
 			}
@@ -187,7 +170,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
         }
@@ -204,7 +187,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Unable to set ~ARGNAME~: " + ex.Message, fullText);
 				// On failure the literal string "error" is returned in place of a quoted member
 				// name.
@@ -230,14 +213,14 @@ namespace Agilent.SA.Vsa.Scpi
 				if (name != null)
 				{
 					// The number is still applied after this Deprecated entry is queued.
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated,
+					InsertSystError(ErrorCodes.Deprecated,
 						"Using ints for enum types is not supported.  " + intValue.ToString()
 						+ " = " + name, fullText);
 					e = (BM.MBOfdm.SubcarrierSetSelection)intValue;
 				}
 				else
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound,
+					InsertSystError(ErrorCodes.ObjectNotFound,
 						"The numeric value does not correspond to a valid option", fullText);
 					return;
 				}
@@ -247,14 +230,14 @@ namespace Agilent.SA.Vsa.Scpi
 				// An unquoted non-numeric argument is rejected as a syntax error.
 				if (!IsQuoted(value))
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError,
+					InsertSystError(ErrorCodes.SyntaxError,
 						"Argument must be enclosed in quotes: " + value, fullText);
 					return;
 				}
 				// The member name is matched without regard to case.
 				if (!Enum.TryParse<BM.MBOfdm.SubcarrierSetSelection>(StripQuotes(value), true, out e))
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound,
+					InsertSystError(ErrorCodes.ObjectNotFound,
 						"Invalid value: " + value, fullText);
 					return;
 				}
@@ -267,7 +250,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Unable to set value: " + ex.Message, fullText);
 			}
         }
@@ -282,7 +265,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}
@@ -297,7 +280,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -312,7 +295,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}
@@ -327,7 +310,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -344,7 +327,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Unable to set ~ARGNAME~: " + ex.Message, fullText);
 				// The fixed string "error" marks a failed read in place of a member name.
 				return "error";
@@ -369,14 +352,14 @@ namespace Agilent.SA.Vsa.Scpi
 				// Deprecated warning.
 				if (name != null)
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated,
+					InsertSystError(ErrorCodes.Deprecated,
 						"Using ints for enum types is not supported.  " + intValue.ToString()
 						+ " = " + name, fullText);
 					e = (BM.MBOfdm.TfcType)intValue;
 				}
 				else
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound,
+					InsertSystError(ErrorCodes.ObjectNotFound,
 						"The numeric value does not correspond to a valid option", fullText);
 					return;
 				}
@@ -386,14 +369,14 @@ namespace Agilent.SA.Vsa.Scpi
 				// Non-numeric text must be quoted before it is matched against TfcType names.
 				if (!IsQuoted(value))
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError,
+					InsertSystError(ErrorCodes.SyntaxError,
 						"Argument must be enclosed in quotes: " + value, fullText);
 					return;
 				}
 				// The name match ignores case.
 				if (!Enum.TryParse<BM.MBOfdm.TfcType>(StripQuotes(value), true, out e))
 				{
-					InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound,
+					InsertSystError(ErrorCodes.ObjectNotFound,
 						"Invalid value: " + value, fullText);
 					return;
 				}
@@ -405,7 +388,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Unable to set value: " + ex.Message, fullText);
 			}
         }
@@ -420,7 +403,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}
@@ -437,7 +420,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -452,7 +435,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}
@@ -469,7 +452,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -486,7 +469,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				// On failure GetUndefinedValue supplies the double return value, and the cause is
 				// queued.
@@ -506,7 +489,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -523,7 +506,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}
@@ -543,7 +526,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -560,7 +543,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}
@@ -580,7 +563,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -597,7 +580,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				// If the read fails, GetUndefinedValue provides the Int32 fallback.
 				return (Int32)GetUndefinedValue(typeof(Int32));
@@ -618,7 +601,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -635,7 +618,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}
@@ -654,7 +637,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -671,7 +654,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}
@@ -690,7 +673,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to set property: " + ex.Message, fullText);
 			}
 		}
@@ -707,7 +690,7 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			catch (Exception ex)
 			{
-				InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.UnhandledException,
+				InsertSystError(ErrorCodes.UnhandledException,
 					"Failed to get property: " + ex.Message, fullText);
 				return (Double)GetUndefinedValue(typeof(Double));
 			}

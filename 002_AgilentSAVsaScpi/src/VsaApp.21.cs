@@ -1,5 +1,6 @@
 using System;
 using Agilent.Interceptor.Framework;
+using Agilent.SA.Vsa.Rfid;
 
 namespace Agilent.SA.Vsa.Scpi
 {

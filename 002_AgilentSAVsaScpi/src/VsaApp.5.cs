@@ -2,6 +2,7 @@ namespace Agilent.SA.Vsa.Scpi
 {
     using Agilent.Interceptor.Framework;
     using System;
+    using Agilent.SA.Vsa.CustomOfdm;
 
     public partial class VsaApp : InterceptorBehavior
     {
@@ -23,7 +24,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // Exceptions never reach the remote caller. They are queued as system errors
                 // carrying the full command text, so the command itself completes without a reply.
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -39,11 +40,11 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
                 // On failure the query still has to return a bool. The framework supplies its
                 // undefined placeholder for that type, and the queued error tells the caller to
                 // ignore it.
-                return (bool) base.GetUndefinedValue(typeof(bool));
+                return (bool) this.GetUndefinedValue(typeof(bool));
             }
         }
 
@@ -57,7 +58,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -71,8 +72,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (bool) base.GetUndefinedValue(typeof(bool));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (bool) this.GetUndefinedValue(typeof(bool));
             }
         }
 
@@ -86,7 +87,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -102,8 +103,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (bool) base.GetUndefinedValue(typeof(bool));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (bool) this.GetUndefinedValue(typeof(bool));
             }
         }
 
@@ -117,7 +118,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -131,8 +132,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (bool) base.GetUndefinedValue(typeof(bool));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (bool) this.GetUndefinedValue(typeof(bool));
             }
         }
 
@@ -148,7 +149,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -162,8 +163,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (bool) base.GetUndefinedValue(typeof(bool));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (bool) this.GetUndefinedValue(typeof(bool));
             }
         }
 
@@ -179,7 +180,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -193,8 +194,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (bool) base.GetUndefinedValue(typeof(bool));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (bool) this.GetUndefinedValue(typeof(bool));
             }
         }
 
@@ -210,7 +211,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -224,8 +225,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (bool) base.GetUndefinedValue(typeof(bool));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (bool) this.GetUndefinedValue(typeof(bool));
             }
         }
 
@@ -239,7 +240,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -253,8 +254,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (bool) base.GetUndefinedValue(typeof(bool));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (bool) this.GetUndefinedValue(typeof(bool));
             }
         }
 
@@ -268,7 +269,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -284,10 +285,10 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
                 // The int placeholder from the framework is returned after a failed read,
                 // alongside the queued error.
-                return (int) base.GetUndefinedValue(typeof(int));
+                return (int) this.GetUndefinedValue(typeof(int));
             }
         }
 
@@ -303,7 +304,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -317,8 +318,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (int) base.GetUndefinedValue(typeof(int));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (int) this.GetUndefinedValue(typeof(int));
             }
         }
 
@@ -334,7 +335,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -350,8 +351,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (double) base.GetUndefinedValue(typeof(double));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (double) this.GetUndefinedValue(typeof(double));
             }
         }
 
@@ -367,7 +368,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -390,7 +391,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // GetMeasurementExtension is expected to throw when measurement 0 is of another
                 // type. That exception is reported as a wrong-mode error, and the mode name comes
                 // from the extension type.
-                base.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + base.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + this.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
                 // Null is the string returned after an error. The reply formatter must accept a
                 // null reply for a failed query.
                 return null;
@@ -403,7 +404,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception2)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set PilotValues: " + exception2.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set PilotValues: " + exception2.Message, commandText);
                 return null;
             }
         }
@@ -419,7 +420,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + base.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + this.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
                 return;
             }
             try
@@ -430,7 +431,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception2)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set PilotValues: " + exception2.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set PilotValues: " + exception2.Message, commandText);
             }
         }
 
@@ -447,7 +448,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + base.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + this.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
                 return null;
             }
             try
@@ -459,7 +460,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception2)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set PreambleValues: " + exception2.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set PreambleValues: " + exception2.Message, commandText);
                 return null;
             }
         }
@@ -477,7 +478,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + base.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + this.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
                 return;
             }
             try
@@ -488,7 +489,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception2)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set PreambleValues: " + exception2.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set PreambleValues: " + exception2.Message, commandText);
             }
         }
 
@@ -511,7 +512,7 @@ namespace Agilent.SA.Vsa.Scpi
                     // The deprecation error is queued but the preset still runs with the mapped
                     // standard. A caller sending an int therefore sees both an error in the queue
                     // and a changed measurement.
-                    base.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + result.ToString() + " = " + name, fullText);
+                    this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + result.ToString() + " = " + name, fullText);
                     // This cast is safe to use only because GetName above confirmed that the value
                     // names a defined member. Casting first would let any int through as a
                     // Standard.
@@ -521,7 +522,7 @@ namespace Agilent.SA.Vsa.Scpi
                 {
                     // An unknown number stops the command before the measurement is touched, so
                     // nothing is preset.
-                    base.InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
+                    this.InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
                     return;
                 }
             }
@@ -531,17 +532,17 @@ namespace Agilent.SA.Vsa.Scpi
                 // word is rejected as a syntax error rather than tried as an enum name.
                 if (!this.IsQuoted(standard))
                 {
-                    base.InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + standard, fullText);
+                    this.InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + standard, fullText);
                     return;
                 }
                 // Quotes are stripped before parsing and the match ignores case, so "abc" and
                 // "ABC" select the same standard. Enum.TryParse also accepts numeric text and
                 // comma-joined names, so the quoted form can still reach values the numeric branch
                 // would have checked.
-                if (!Enum.TryParse<Agilent.SA.Vsa.CustomOfdm.Standard>(base.StripQuotes(standard), true, out standard2))
+                if (!Enum.TryParse<Agilent.SA.Vsa.CustomOfdm.Standard>(this.StripQuotes(standard), true, out standard2))
                 {
                     // The error echoes the argument with its quotes, as the caller sent it.
-                    base.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid standard: " + standard, fullText);
+                    this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid standard: " + standard, fullText);
                     return;
                 }
             }
@@ -556,7 +557,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Unable to set standard: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Unable to set standard: " + exception.Message, fullText);
             }
         }
 
@@ -572,8 +573,8 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
-                return (double) base.GetUndefinedValue(typeof(double));
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + exception.Message, fullText);
+                return (double) this.GetUndefinedValue(typeof(double));
             }
         }
 
@@ -589,7 +590,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + exception.Message, fullText);
             }
         }
 
@@ -606,7 +607,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + base.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + this.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
                 return null;
             }
             try
@@ -617,7 +618,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception2)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set QamIdentifierBoostLevels: " + exception2.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set QamIdentifierBoostLevels: " + exception2.Message, commandText);
                 return null;
             }
         }
@@ -635,7 +636,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + base.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Measurement mode is not " + this.GetAbbreviationForMeasExtension(typeof(MeasurementExtension), false) + ". " + exception.Message, commandText);
                 return;
             }
             try
@@ -646,7 +647,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             catch (Exception exception2)
             {
-                base.InsertSystError(ErrorCodes.UnhandledException, "Failed to set QamIdentifierBoostLevels: " + exception2.Message, commandText);
+                this.InsertSystError(ErrorCodes.UnhandledException, "Failed to set QamIdentifierBoostLevels: " + exception2.Message, commandText);
             }
         }
     }

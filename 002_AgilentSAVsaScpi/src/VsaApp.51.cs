@@ -427,7 +427,7 @@ namespace Agilent.SA.Vsa.Scpi
 
         /// <summary>
         /// Sentinel results for failed queries: NaN for double, int.MinValue for int, null for
-        /// string and the text "Undefined" for any other type.
+        /// string, false for bool and the text "Undefined" for any other type.
         /// </summary>
         protected object GetUndefinedValue(Type specifiedType)
         {
@@ -437,6 +437,7 @@ namespace Agilent.SA.Vsa.Scpi
                 case "Double": return double.NaN;
                 case "Int32": return int.MinValue;
                 case "String": return null;
+                case "Boolean": return false;
                 default: return "Undefined";
             }
         }

@@ -1,16 +1,7 @@
 using System;
 using Agilent.Interceptor.Framework;
 using Agilent.SA.Vsa;
-using Agilent.SA.Vsa.Cdma1xEvdo.Interfaces;
 using Agilent.SA.Vsa.DigitalDemod;
-using Agilent.SA.Vsa.DigitalDemod.Interfaces;
-using Agilent.SA.Vsa.GsmEdgeEvolution.Interfaces;
-using Agilent.SA.Vsa.Ieee80216Ofdm.Interfaces;
-using Agilent.SA.Vsa.Ieee80216Ofdma.Interfaces;
-using Agilent.SA.Vsa.Lte.Interfaces;
-using Agilent.SA.Vsa.Wlan80211Agjp.Interfaces;
-using Agilent.SA.Vsa.Wlan80211BG.Interfaces;
-using Agilent.SA.Vsa.Wlan80211N.Interfaces;
 
 namespace Agilent.SA.Vsa.Scpi
 {

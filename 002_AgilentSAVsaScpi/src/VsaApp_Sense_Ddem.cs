@@ -253,7 +253,7 @@ namespace Agilent.SA.Vsa.Scpi
                     // The Deprecated entry is only a warning. Execution continues and the numeric
                     // value is still applied below, so the caller gets both the queued error and
                     // the changed setting.
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intOut.ToString() + " = " + deprecatedName, fullText);
+                    this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intOut.ToString() + " = " + deprecatedName, fullText);
                     val = (Agilent.SA.Vsa.DigitalDemod.MeasurementFilter)intOut;
                 }
                 else
@@ -261,7 +261,7 @@ namespace Agilent.SA.Vsa.Scpi
                     // An integer that names no member is rejected before any setting is touched.
                     // The cast alone would accept any int, so this check is what keeps undefined
                     // values out.
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
+                    this.InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
                     return;
                 }
             }
@@ -273,14 +273,14 @@ namespace Agilent.SA.Vsa.Scpi
                 // lookup failure.
                 if (!IsQuoted(value))
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
+                    this.InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
                     return;
                 }
                 // The match ignores case, so a quoted name in any letter case selects the member.
                 // Only the text inside the quotes is parsed.
                 if (!Enum.TryParse<Agilent.SA.Vsa.DigitalDemod.MeasurementFilter>(StripQuotes(value), true, out val))
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
+                    this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
                 }
             }
@@ -352,12 +352,12 @@ namespace Agilent.SA.Vsa.Scpi
 
                 if (deprecatedName != null) // fall back to trying the int value
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intOut.ToString() + " = " + deprecatedName, fullText);
+                    this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intOut.ToString() + " = " + deprecatedName, fullText);
                     val = (Agilent.SA.Vsa.DigitalDemod.Standard)intOut;
                 }
                 else
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
+                    this.InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
                     return;
                 }
             }
@@ -366,14 +366,14 @@ namespace Agilent.SA.Vsa.Scpi
 
                 if (!IsQuoted(standard))
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + standard, fullText);
+                    this.InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + standard, fullText);
                     return;
                 }
                 // Matching ignores case. An unknown name is queued as ObjectNotFound and Preset is
                 // never called, so the current settings stay as they are.
                 if (!Enum.TryParse<Agilent.SA.Vsa.DigitalDemod.Standard>(StripQuotes(standard), true, out val))
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "Invalid standard: " + standard, fullText);
+                    this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid standard: " + standard, fullText);
                     return;
                 }
             }
@@ -466,12 +466,12 @@ namespace Agilent.SA.Vsa.Scpi
 
                 if (deprecatedName != null) // fall back to trying the int value
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intOut.ToString() + " = " + deprecatedName, fullText);
+                    this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intOut.ToString() + " = " + deprecatedName, fullText);
                     val = (Agilent.SA.Vsa.DigitalDemod.ReferenceFilter)intOut;
                 }
                 else
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
+                    this.InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
                     return;
                 }
             }
@@ -480,13 +480,13 @@ namespace Agilent.SA.Vsa.Scpi
 
                 if (!IsQuoted(value))
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
+                    this.InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText);
                     return;
                 }
                 // Matching ignores case. Only the text inside the quotes is parsed.
                 if (!Enum.TryParse<Agilent.SA.Vsa.DigitalDemod.ReferenceFilter>(StripQuotes(value), true, out val))
                 {
-                    this.InsertSystError(Agilent.Interceptor.Framework.ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
+                    this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
                 }
             }

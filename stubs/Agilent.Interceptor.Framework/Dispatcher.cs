@@ -35,6 +35,9 @@ namespace Agilent.Interceptor.Framework
             foreach (MethodInfo method in behavior.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
                 foreach (InterceptAttribute intercept in method.GetCustomAttributes<InterceptAttribute>())
                     _Routes.Add(ParsePattern(intercept.Pattern, method));
+            // Where several methods share a pattern, those taking typed values come before those taking text.
+            _Routes = _Routes.OrderBy(r => r.Method.GetParameters().Any(p => p.ParameterType == typeof(string)
+                && !new[] { "fulltext", "commandtext", "argtext" }.Contains(p.Name.ToLowerInvariant()))).ToList();
         }
 
         private static Route ParsePattern(string pattern, MethodInfo method)
