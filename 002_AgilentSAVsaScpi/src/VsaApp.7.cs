@@ -1,7 +1,6 @@
 using System;
 using Agilent.Interceptor.Framework;
 using Agilent.SA.Vsa;
-using Agilent.SA.Vsa.DigitalDemod;
 
 namespace Agilent.SA.Vsa.Scpi
 {

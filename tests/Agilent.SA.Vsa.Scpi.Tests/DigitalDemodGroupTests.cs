@@ -6,33 +6,33 @@ namespace Agilent.SA.Vsa.Scpi.Tests
     /// <summary>Digital demod, GSM/EDGE, custom OFDM, RFID and MB-OFDM settings through the dispatcher.</summary>
     public class DigitalDemodGroupTests
     {
+        /// <summary>Sends each setting, then checks that each query answers the reply given.</summary>
+        private static void SetAndQuery(ScpiSession scpi, params (string Header, string Value, string Reply)[] settings)
+        {
+            foreach (var setting in settings)
+                scpi.Send(setting.Header + " " + setting.Value);
+            foreach (var setting in settings)
+                Assert.Equal(setting.Reply, scpi.Send(setting.Header + "?"));
+            Assert.Empty(scpi.Errors());
+        }
+
         [Fact]
         public void DigitalDemodulationSettings()
         {
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"DDEM\"");
-                scpi.Send(":DDEMod:MOD \"apsk16\"");
-                scpi.Send(":DDEM:FILT \"Rectangular\"");
-                scpi.Send(":DDEM:FILT:REF \"Gaussian\"");
-                scpi.Send(":DDEM:FILT:ABT 0.22");
-                scpi.Send(":SENSe:DDEMod:FORMat:SRATe 2.5e6");
-                scpi.Send(":DDEM:COMP:EQU ON");
-                scpi.Send(":DDEM:COMP:CLOC 0.1");
-                scpi.Send(":DDEM:COMP:NORM OFF");
-                scpi.Send(":DDEM:ADV:APSK:R2R 2.6");
-                scpi.Send(":DDEM:ADV:APSK:R3R 4.1");
-                Assert.Equal("\"Apsk16\"", scpi.Send(":DDEM:MOD?"));
-                Assert.Equal("\"Rectangular\"", scpi.Send(":DDEM:FILT?"));
-                Assert.Equal("\"Gaussian\"", scpi.Send(":DDEM:FILT:REF?"));
-                Assert.Equal("0.22", scpi.Send(":DDEM:FILT:ABT?"));
-                Assert.Equal("2500000", scpi.Send(":DDEM:SRAT?"));
-                Assert.Equal("1", scpi.Send(":DDEM:COMP:EQU?"));
-                Assert.Equal("0.1", scpi.Send(":DDEM:COMP:CLOC?"));
-                Assert.Equal("0", scpi.Send(":DDEM:COMP:NORM?"));
-                Assert.Equal("2.6", scpi.Send(":DDEM:ADV:APSK:R2R?"));
-                Assert.Equal("4.1", scpi.Send(":DDEM:ADV:APSK:R3R?"));
-                Assert.Empty(scpi.Errors());
+                SetAndQuery(scpi,
+                    (":DDEMod:MOD", "\"apsk16\"", "\"Apsk16\""),
+                    (":DDEM:FILT", "\"Rectangular\"", "\"Rectangular\""),
+                    (":DDEM:FILT:REF", "\"Gaussian\"", "\"Gaussian\""),
+                    (":DDEM:FILT:ABT", "0.22", "0.22"),
+                    (":SENSe:DDEMod:FORMat:SRATe", "2.5e6", "2500000"),
+                    (":DDEM:COMP:EQU", "ON", "1"),
+                    (":DDEM:COMP:CLOC", "0.1", "0.1"),
+                    (":DDEM:COMP:NORM", "OFF", "0"),
+                    (":DDEM:ADV:APSK:R2R", "2.6", "2.6"),
+                    (":DDEM:ADV:APSK:R3R", "4.1", "4.1"));
 
                 scpi.Send(":DDEM:PRES \"Gsm\"");
                 Assert.Equal("\"Qpsk\"", scpi.Send(":DDEM:MOD?"));
@@ -112,24 +112,17 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"GSM\"");
-                scpi.Send(":GSM:BURS \"Access\"");
-                scpi.Send(":GSM:MOD \"Psk8\"");
-                scpi.Send(":GSM:MOD:AUTO OFF");
-                scpi.Send(":GSM:TSC 5");
-                scpi.Send(":GSM:SYNC \"TrainingSequence\"");
-                scpi.Send(":GSM:TIME:SLOT:OFFS 3");
-                scpi.Send(":GSM:ADV:SRAT:HIGH 1e5");
-                Assert.Equal("\"Access\"", scpi.Send(":GSM:BURS?"));
-                Assert.Equal("\"Psk8\"", scpi.Send(":GSM:MOD?"));
-                Assert.Equal("0", scpi.Send(":GSM:MOD:AUTO?"));
-                Assert.Equal("5", scpi.Send(":GSM:TSC?"));
-                Assert.Equal("\"TrainingSequence\"", scpi.Send(":GSM:SYNC?"));
-                Assert.Equal("3", scpi.Send(":GSM:TIME:SLOT:OFFS?"));
-                Assert.Equal("100000", scpi.Send(":GSM:ADV:SRAT:HIGH?"));
+                SetAndQuery(scpi,
+                    (":GSM:BURS", "\"Access\"", "\"Access\""),
+                    (":GSM:MOD", "\"Psk8\"", "\"Psk8\""),
+                    (":GSM:MOD:AUTO", "OFF", "0"),
+                    (":GSM:TSC", "5", "5"),
+                    (":GSM:SYNC", "\"TrainingSequence\"", "\"TrainingSequence\""),
+                    (":GSM:TIME:SLOT:OFFS", "3", "3"),
+                    (":GSM:ADV:SRAT:HIGH", "1e5", "100000"));
                 scpi.Send(":GSM:PRES");
                 Assert.Equal("\"Normal\"", scpi.Send(":GSM:BURS?"));
                 Assert.Equal("0", scpi.Send(":GSM:TSC?"));
-                Assert.Empty(scpi.Errors());
             }
         }
 
@@ -139,21 +132,15 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"CUST\"");
-                scpi.Send(":CUST:FFT:LENG 256");
-                scpi.Send(":CUST:GUAR:INT 0.125");
-                scpi.Send(":CUST:QAM:IDEN 1,2,3");
-                scpi.Send(":CUST:IQ:PIL 1.5,-1,0.25");
-                scpi.Send(":CUST:TIME:RLEN:SEL \"Manual\"");
-                scpi.Send(":CUST:ADV:SYNC:MODE \"Pilot\"");
                 scpi.Send(":CUST:EQU \"Manual\"");
-                scpi.Send(":CUST:PULS OFF");
-                Assert.Equal("256", scpi.Send(":CUST:FFT:LENG?"));
-                Assert.Equal("0.125", scpi.Send(":CUST:GUAR:INT?"));
-                Assert.Equal("1,2,3", scpi.Send(":CUST:QAM:IDEN?"));
-                Assert.Equal("1.5,-1,0.25", scpi.Send(":CUST:IQ:PIL?"));
-                Assert.Equal("\"Manual\"", scpi.Send(":CUST:TIME:RLEN:SEL?"));
-                Assert.Equal("\"Pilot\"", scpi.Send(":CUST:ADV:SYNC:MODE?"));
-                Assert.Equal("0", scpi.Send(":CUST:PULS?"));
+                SetAndQuery(scpi,
+                    (":CUST:FFT:LENG", "256", "256"),
+                    (":CUST:GUAR:INT", "0.125", "0.125"),
+                    (":CUST:QAM:IDEN", "1,2,3", "1,2,3"),
+                    (":CUST:IQ:PIL", "1.5,-1,0.25", "1.5,-1,0.25"),
+                    (":CUST:TIME:RLEN:SEL", "\"Manual\"", "\"Manual\""),
+                    (":CUST:ADV:SYNC:MODE", "\"Pilot\"", "\"Pilot\""),
+                    (":CUST:PULS", "OFF", "0"));
                 scpi.Send(":CUST:PRES \"Wlan\"");
                 Assert.Equal("64", scpi.Send(":CUST:FFT:LENG?"));
                 Assert.Equal("", scpi.Send(":CUST:QAM:IDEN?"));
@@ -167,22 +154,16 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"RFID\"");
-                scpi.Send(":RFID:DIR \"Return\"");
-                scpi.Send(":RFID:FWD:COD \"Manchester\"");
-                scpi.Send(":RFID:FWD:BITR 80e3");
-                scpi.Send(":RFID:RET:FORM \"Psk\"");
-                scpi.Send(":RFID:FILT:MEAS \"Rrc\"");
-                scpi.Send(":RFID:TIME:RLEN 0.002");
-                scpi.Send(":RFID:SYNC:BIT:PATT \"1010\"");
-                Assert.Equal("\"Return\"", scpi.Send(":RFID:DIR?"));
-                Assert.Equal("\"Manchester\"", scpi.Send(":RFID:FWD:COD?"));
+                SetAndQuery(scpi,
+                    (":RFID:DIR", "\"Return\"", "\"Return\""),
+                    (":RFID:FWD:COD", "\"Manchester\"", "\"Manchester\""),
+                    (":RFID:FWD:BITR", "80e3", "80000"),
+                    (":RFID:RET:FORM", "\"Psk\"", "\"Psk\""),
+                    (":RFID:FILT:MEAS", "\"Rrc\"", "\"Rrc\""),
+                    (":RFID:TIME:RLEN", "0.002", "0.002"),
+                    (":RFID:SYNC:BIT:PATT", "\"1010\"", "\"1010\""));
                 Assert.Equal("80000", scpi.Send(":RFID:FWD:SRAT?"));
-                Assert.Equal("\"Psk\"", scpi.Send(":RFID:RET:FORM?"));
-                Assert.Equal("\"Rrc\"", scpi.Send(":RFID:FILT:MEAS?"));
-                Assert.Equal("0.002", scpi.Send(":RFID:TIME:RLEN?"));
-                Assert.Equal("\"1010\"", scpi.Send(":RFID:SYNC:BIT:PATT?"));
                 Assert.Equal("\"Custom\"", scpi.Send(":RFID:STAN?"));
-                Assert.Empty(scpi.Errors());
             }
         }
 
@@ -192,16 +173,12 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"MBOF\"");
-                scpi.Send(":MBOF:BAND \"BandGroup3\"");
-                scpi.Send(":MBOF:DAT \"Rate200\"");
-                scpi.Send(":MBOF:PRE \"Burst\"");
-                scpi.Send(":MBOF:TIME:RLEN 55");
-                scpi.Send(":MBOF:ADV:SUBC:TYPE \"Pilot\"");
-                Assert.Equal("\"BandGroup3\"", scpi.Send(":MBOF:BAND?"));
-                Assert.Equal("\"Rate200\"", scpi.Send(":MBOF:DAT?"));
-                Assert.Equal("\"Burst\"", scpi.Send(":MBOF:PRE?"));
-                Assert.Equal("55", scpi.Send(":MBOF:TIME:RLEN?"));
-                Assert.Equal("\"Pilot\"", scpi.Send(":MBOF:ADV:SUBC:TYPE?"));
+                SetAndQuery(scpi,
+                    (":MBOF:BAND", "\"BandGroup3\"", "\"BandGroup3\""),
+                    (":MBOF:DAT", "\"Rate200\"", "\"Rate200\""),
+                    (":MBOF:PRE", "\"Burst\"", "\"Burst\""),
+                    (":MBOF:TIME:RLEN", "55", "55"),
+                    (":MBOF:ADV:SUBC:TYPE", "\"Pilot\"", "\"Pilot\""));
 
                 // A channel number: band group 2, time-frequency code 3, other settings preset.
                 scpi.Send(":MBOF:PRES:CHAN 19");
