@@ -35,6 +35,9 @@ namespace Agilent.Interceptor.Framework
             foreach (MethodInfo method in behavior.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
                 foreach (InterceptAttribute intercept in method.GetCustomAttributes<InterceptAttribute>())
                     _Routes.Add(ParsePattern(intercept.Pattern, method));
+            // Where several methods share a pattern, those taking typed values come before those taking text.
+            _Routes = _Routes.OrderBy(r => r.Method.GetParameters().Any(p => p.ParameterType == typeof(string)
+                && !new[] { "fulltext", "commandtext", "argtext" }.Contains(p.Name.ToLowerInvariant()))).ToList();
         }
 
         private static Route ParsePattern(string pattern, MethodInfo method)
@@ -96,6 +99,12 @@ namespace Agilent.Interceptor.Framework
             bool handled;
             _Behavior.ReportTranslatorEvent(matched ? TranslatorEventType.SyntaxError : TranslatorEventType.MatchError, header, line, out handled);
             return null;
+        }
+
+        /// <summary>A call from another module, handed on to the behaviour whose ModuleMethodId it names; null for another id.</summary>
+        public object ModuleMethod(string moduleMethodId, string command, params object[] arguments)
+        {
+            return moduleMethodId == _Behavior.ModuleMethodId ? _Behavior.ModuleMethod(command, arguments) : null;
         }
 
         /// <summary>Matches the input nodes against the pattern's nodes from the given positions; null when they don't fit.</summary>
@@ -185,8 +194,9 @@ namespace Agilent.Interceptor.Framework
                     args[p] = parameter.HasDefaultValue ? parameter.DefaultValue
                         : parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null;
             }
-            // Arguments left over are an error, unless the method reads them itself from argText.
-            return next < values.Count && !parameters.Any(q => q.Name.ToLowerInvariant() == "argtext") ? null : args;
+            // A method that takes argText reads any arguments left over itself.
+            bool readsArgText = parameters.Any(pi => pi.Name.ToLowerInvariant() == "argtext");
+            return next < values.Count && !readsArgText ? null : args;
         }
 
         /// <summary>Splits the argument text at commas outside quotes; the quotes stay on the strings.</summary>

@@ -12,10 +12,6 @@ namespace Agilent.SA.Vsa
 
     public partial class Application
     {
-        private readonly DataRegisterCollection _DataRegisters = new DataRegisterCollection();
-
-        public DataRegisterCollection DataRegisters { get { return Alive()._DataRegisters; } }
-
         /// <summary>The setup: the selected measurement's kind and frequency settings.</summary>
         public void SaveSetup(string filename)
         {
@@ -46,25 +42,17 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public partial class DataRegisterCollection : RemotableCollection<DataRegister>
+    public partial class DataRegisterCollection
     {
-        internal DataRegisterCollection()
-        {
-            for (int i = 1; i <= 6; i++)
-                Items.Add(new DataRegister("Reg" + i));
-        }
-
         /// <summary>The register of that name, or null.</summary>
         public DataRegister this[string name] { get { return Items.FirstOrDefault(r => r.Name == name); } }
     }
 
     public partial class DataRegister
     {
-        internal DataRegister(string name) { Name = name; }
-
-        public string Name { get; private set; }
-        internal double[] X { get; set; } = new double[0];
-        internal double[] Y { get; set; } = new double[0];
+        public string Name { get; internal set; }
+        internal double[] X { get; private set; }
+        internal double[] Y { get; private set; }
 
         /// <summary>Reads X and Y pairs as a trace file holds them; other lines are skipped.</summary>
         public void RecallFile(string filename, string fileType)
@@ -80,8 +68,14 @@ namespace Agilent.SA.Vsa
             }
             if (points.Count == 0)
                 throw new InvalidDataException("No trace data in " + filename);
-            X = points.Select(p => p[0]).ToArray();
-            Y = points.Select(p => p[1]).ToArray();
+            Load(points.Select(p => p[0]).ToArray(), points.Select(p => p[1]).ToArray());
+        }
+
+        internal void Load(double[] x, double[] y)
+        {
+            X = x;
+            Y = y;
+            HasData = true;
         }
 
         internal static char Separator(string fileType)

@@ -1,41 +1,26 @@
-// Stand-in for the analyzer application's measurement input recording (its files and playback trigger) and time gate channels.
+// Stand-in for the analyzer application's recording files and playback trigger, and the time gate delay of each input channel.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Agilent.SA.Vsa
 {
     public partial class Measurement
     {
-        private Input _Input;
-        private Time _Time;
-
         internal Application Application { get { return _Application; } }
-        public Input Input { get { return _Input ?? (_Input = new Input(this)); } }
-        public Time Time { get { return _Time ?? (_Time = new Time()); } }
-    }
-
-    public partial class Input
-    {
-        internal Input(Measurement measurement) { Recording = new Recording(measurement); }
-        public Recording Recording { get; private set; }
     }
 
     public partial class Recording
     {
-        private readonly Measurement _Measurement;
-
-        internal Recording(Measurement measurement) { _Measurement = measurement; }
-
         public Trigger Trigger { get; } = new Trigger();
-        public string CurrentFileName { get; private set; } = "";
 
         /// <summary>
-        /// No samples are acquired here, so the file holds the recording's description: its type with
-        /// the header, and the measurement's frequency when asked. No playback position is kept, so
-        /// playTime adds nothing.
+        /// No samples are acquired here, so the file holds the recording's description: its sample rate;
+        /// with the header its type, with measurementFrequency the measurement's center and span, and with
+        /// playTime the play range.
         /// </summary>
         public void SaveFile(string filename, string fileType, bool header, bool measurementFrequency, bool playTime)
         {
-            var settings = new Dictionary<string, object>();
+            var settings = new Dictionary<string, object> { { "SampleRate", PlaySampleRate } };
             if (header)
                 settings["FileType"] = fileType;
             if (measurementFrequency)
@@ -43,19 +28,31 @@ namespace Agilent.SA.Vsa
                 settings["Center"] = _Measurement.Frequency.Center;
                 settings["Span"] = _Measurement.Frequency.Span;
             }
+            if (playTime)
+            {
+                settings["PlayStart"] = PlayStart;
+                settings["PlayStop"] = PlayStop;
+            }
             SettingsFile.Write(filename, settings);
+            SavedFileName = filename;
         }
 
-        /// <summary>Plays the file back: the measurement takes the recording's frequency when it holds one.</summary>
+        /// <summary>The recording takes the file's sample rate, and its frequency and play range where it holds them.</summary>
         public void RecallFile(string filename, string fileType)
         {
             Dictionary<string, string> recording = SettingsFile.Read(filename);
-            CurrentFileName = filename;
+            PlaySampleRate = SettingsFile.Number(recording["SampleRate"]);
             if (recording.ContainsKey("Center"))
             {
-                _Measurement.Frequency.Center = SettingsFile.Number(recording["Center"]);
-                _Measurement.Frequency.Span = SettingsFile.Number(recording["Span"]);
+                PlayCenter = SettingsFile.Number(recording["Center"]);
+                PlaySpan = SettingsFile.Number(recording["Span"]);
             }
+            if (recording.ContainsKey("PlayStart"))
+            {
+                PlayStart = int.Parse(recording["PlayStart"]);
+                PlayStop = int.Parse(recording["PlayStop"]);
+            }
+            CurrentFileName = filename;
         }
     }
 
@@ -67,17 +64,7 @@ namespace Agilent.SA.Vsa
 
     public partial class Time
     {
-        internal Time() { }
-        public TimeChannelCollection Channels { get; } = new TimeChannelCollection();
-    }
-
-    public partial class TimeChannelCollection : RemotableCollection<TimeChannel>
-    {
-        internal TimeChannelCollection()
-        {
-            for (int i = 0; i < 4; i++)
-                Items.Add(new TimeChannel());
-        }
+        public ItemCollection<TimeChannel> Channels { get; } = new ItemCollection<TimeChannel>(Enumerable.Range(0, Input.ChannelCount).Select(i => new TimeChannel()));
     }
 
     public partial class TimeChannel

@@ -58,9 +58,7 @@ namespace Agilent.SA.Vsa
 
         public void CopyToDataRegister(int index)
         {
-            DataRegister register = Measurement.Application.DataRegisters[index];
-            register.X = DoubleData(TraceDataSelect.XAxis, false);
-            register.Y = DoubleData(TraceDataSelect.YAxis, false);
+            Measurement.Application.DataRegisters[index].Load(DoubleData(TraceDataSelect.XAxis, false), DoubleData(TraceDataSelect.YAxis, false));
         }
     }
 

@@ -58,7 +58,7 @@ namespace Agilent.SA.Vsa
         private DataRegister LimitLine()
         {
             DataRegister register = IsLimitVisible ? Trace.Measurement.Application.DataRegisters[LimitName] : null;
-            return register != null && register.X.Length > 0 ? register : null;
+            return register != null && register.HasData ? register : null;
         }
     }
 }

@@ -173,10 +173,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("4", scpi.Send(":TRACe:COUNt?"));
                 Assert.Equal("0", scpi.Send(":TRACe2:VISible?"));
 
-                scpi.Send(":MMEMory:STORe:RECording \"" + folder.File("rec.txt") + "\",\"TXT\",1,1,0");
                 Meas().Frequency.Center = 2e9;
+                scpi.Send(":MMEMory:STORe:RECording \"" + folder.File("rec.txt") + "\",\"TXT\",1,1,0");
                 scpi.Send(":MMEMory:LOAD:RECording \"" + folder.File("rec.txt") + "\",\"TXT\"");
-                Assert.Equal(1e9, Meas().Frequency.Center);
+                Assert.Equal("2000000000", scpi.Send(":INPut:RECording:PLAY:CENTer?"));
+                Assert.Equal("\"" + folder.File("rec.txt") + "\"", scpi.Send(":INPut:RECording:FILE?"));
 
                 // A trace file recalled into a register serves as the limit line.
                 scpi.Send(":MMEMory:STORe:TRACe 0,\"" + folder.File("trace.csv") + "\",\"CSV\",1");
@@ -236,11 +237,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("#B1,0,1,1", scpi.Send(":W11N:CHANnel:ENABle?"));
 
                 scpi.Send(":MEASure:CONFigure \"RFID\"");
-                scpi.Send(":RFID:PRESet \"iso18000_6b\",160e3,OFF");
+                scpi.Send(":RFID:PRESet \"iso18000\",160e3,OFF");
                 var rfid = Meas().GetMeasurementExtension<Agilent.SA.Vsa.Rfid.MeasurementExtension>();
-                Assert.Equal(Agilent.SA.Vsa.Rfid.Standard.Iso18000_6B, rfid.Standard);
+                Assert.Equal(Agilent.SA.Vsa.Rfid.Standard.Iso18000, rfid.Standard);
                 Assert.Equal(160e3, rfid.ReturnBitRate);
-                Assert.False(rfid.IsPassive);
+                Assert.False(rfid.IsReturnLinkPassive);
                 Assert.Empty(scpi.Errors());
             }
         }
@@ -259,10 +260,10 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":MEASure:CONFigure \"W11N\"");
                 scpi.Send(":W11N:CHANnel:ENABle 1,0");
                 scpi.Send(":MEASure:CONFigure \"RFID\"");
-                scpi.Send(":RFID:PRESet 2");
+                scpi.Send(":RFID:PRESet 1");
                 scpi.Send(":RFID:PRESet \"Bad\"");
                 scpi.Send(":RFID:PRESet 1,2,3,4");
-                Assert.Equal(Agilent.SA.Vsa.Rfid.Standard.Iso18000_6C, Meas().GetMeasurementExtension<Agilent.SA.Vsa.Rfid.MeasurementExtension>().Standard);
+                Assert.Equal(Agilent.SA.Vsa.Rfid.Standard.Iso18000, Meas().GetMeasurementExtension<Agilent.SA.Vsa.Rfid.MeasurementExtension>().Standard);
                 Assert.Equal(new[]
                 {
                     "+100,\"Failed to get property: Index was out of range. Must be non-negative and less than the size of the collection. (Parameter 'index')\"",
@@ -271,7 +272,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                     "+140,\"Invalid register specified: Nope\"",
                     "-102,\"Enclose register name in quotes: Reg1\"",
                     "-102,\"Requires 4 boolean arguments. W11N:FORMat:CHANnel <CH1>,<CH2>,<CH3>,<CH4>\"",
-                    "+200,\"Using ints for enum types is not supported.  2 = Iso18000_6C\"",
+                    "+200,\"Using ints for enum types is not supported.  1 = Iso18000\"",
                     "+140,\"Invalid newStandard: \"Bad\"\"",
                     "-113,\"Incorrect number of arguments.  RFID:PRESet <standard>, [bitrate], [ispassive]\"",
                 }, scpi.Errors());
