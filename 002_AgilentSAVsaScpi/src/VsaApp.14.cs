@@ -11,7 +11,7 @@ namespace Agilent.SA.Vsa.Scpi
     /// than thrown back to the caller.
     /// </summary>
     [BehaviorOptions(BehaviorOptionsAttribute.SearchMode.Both)]
-    public class VsaApp : InterceptorBehavior
+    public partial class VsaApp : InterceptorBehavior
     {
         /// <summary>
         /// SCPI Subsystem: [SENSe][:FORMat]:DLINk:PRS

@@ -5,9 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using Agilent.SA.Vsa.Lte;
 
 using Agilent.Interceptor.Framework;    // For InterceptAttribute
-using Agilent.Interceptor.Remoting;     // For proxies
-using Agilent.Interceptor.Interposition.Vsa;    // Intercept VSA API
-using Agilent.Interceptor.Interposition.Shared; // RemotableCollection
 
 #endregion
 

@@ -1,6 +1,5 @@
 using System;
 using Agilent.SA.Vsa.Lte;
-using Agilent.SA.Util;
 using Agilent.Interceptor.Framework;
 
 namespace Agilent.SA.Vsa.Scpi {

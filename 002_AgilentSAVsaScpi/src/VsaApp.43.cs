@@ -4,19 +4,13 @@ using System.Collections.Concurrent;
 using System.Drawing.Imaging;
 using System.IO;
 using Agilent.Interceptor.Framework;
-using Agilent.Multimode.SA.Interfaces.Apps;
 using Agilent.SA.Vsa;
-using Agilent.SA.Vsa.Controls;
-using Agilent.SA.Vsa.Remote;
 using Agilent.SA.Vsa.Scpi;
 using vsa = Agilent.SA.Vsa;
 
 using ArgType = Agilent.Interceptor.Framework.ArgDetailFormat;
 using Agilent.SA.Vsa.Lte;
 using System.Diagnostics.CodeAnalysis;
-using Agilent.SA.Vsa.DigitalDemod;
-using Agilent.SA.Vsa.AnalogDemod;
-using MeasCommonInterfaces = Agilent.SA.Vsa.MeasInterfaces.MeasCommonInterfaces;
 
 namespace Agilent.SA.Vsa.Scpi
 {

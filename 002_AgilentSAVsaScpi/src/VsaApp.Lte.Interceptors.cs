@@ -1,19 +1,6 @@
 namespace Agilent.SA.Vsa.Scpi {
     using System;
-    using Agilent.SA.Util;
-    using Agilent.FTA.Framework.Transactions;
-    using TraceComposition = Agilent.SA.Vsa.TraceComposition;
     using Agilent.Interceptor.Framework;
-    using Agilent.Measurement.Framework;
-    using Agilent.SA.Vsa;
-    using Agilent.SA.Vsa.Glyphs;
-    using Agilent.SA.Vsa.Markers;
-    using Agilent.SA.Vsa.Presentations;
-    using Agilent.SA.Vsa.Traces;
-    using Agilent.SA.Vsa.Scpi.Base;
-    using DisplayChannel = Agilent.SA.Vsa.Presentations.DisplayChannel;
-    using Agilent.SA.Vsa.Interfaces.GeneralPurpose;
-    using Agilent.Shared.Sys;
 
     public partial class VsaApp : InterceptorBehavior {
 
