@@ -185,7 +185,9 @@ namespace Agilent.Interceptor.Framework
                     args[p] = parameter.HasDefaultValue ? parameter.DefaultValue
                         : parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null;
             }
-            return next < values.Count ? null : args;
+            // A handler that binds no argument reads the argument text itself.
+            bool readsArgText = parameters.Any(q => q.Name.ToLowerInvariant() == "argtext");
+            return next < values.Count && !(readsArgText && next == 0) ? null : args;
         }
 
         /// <summary>Splits the argument text at commas outside quotes; the quotes stay on the strings.</summary>
