@@ -98,6 +98,12 @@ namespace Agilent.Interceptor.Framework
             return null;
         }
 
+        /// <summary>A call from another module, handed on to the behaviour whose ModuleMethodId it names; null for another id.</summary>
+        public object ModuleMethod(string moduleMethodId, string command, params object[] arguments)
+        {
+            return moduleMethodId == _Behavior.ModuleMethodId ? _Behavior.ModuleMethod(command, arguments) : null;
+        }
+
         /// <summary>Matches the input nodes against the pattern's nodes from the given positions; null when they don't fit.</summary>
         private static List<KeyValuePair<Node, int>> Match(Node[] nodes, int n, string[] input, int i)
         {
@@ -185,9 +191,9 @@ namespace Agilent.Interceptor.Framework
                     args[p] = parameter.HasDefaultValue ? parameter.DefaultValue
                         : parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null;
             }
-            // A handler that binds no argument reads the argument text itself.
-            bool readsArgText = parameters.Any(q => q.Name.ToLowerInvariant() == "argtext");
-            return next < values.Count && !(readsArgText && next == 0) ? null : args;
+            // A method that takes only argText reads its arguments itself.
+            bool readsArgText = next == 0 && parameters.Any(pi => pi.Name.ToLowerInvariant() == "argtext");
+            return next < values.Count && !readsArgText ? null : args;
         }
 
         /// <summary>Splits the argument text at commas outside quotes; the quotes stay on the strings.</summary>

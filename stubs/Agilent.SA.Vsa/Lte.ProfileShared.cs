@@ -1,4 +1,4 @@
-// Stand-in for the analyzer application's LTE profile items: named users and allocations in collections, and the uplink users' PUCCH allocations.
+// Stand-in for the analyzer application's LTE profile items: named users and allocations in collections, and the uplink users' PUCCH allocations (the part of the issue-8 uplink stand-in that these files use).
 namespace Agilent.SA.Vsa.Lte
 {
     public enum ModulationFormatType { Qpsk, Qam16, Qam64 }
@@ -41,12 +41,6 @@ namespace Agilent.SA.Vsa.Lte
     public partial class UplinkUser : ProfileItem
     {
         public Pucch Pucch { get; } = new Pucch();
-        public bool Include { get; set; } = true;
-        public int CellId { get; set; }
-        public int Rnti { get; set; }
-        public int SystemFrameNumber { get; set; }
-        public bool IsGroupHoppingEnabled { get; set; }
-        public bool IsSequenceHoppingEnabled { get; set; }
     }
 
     public partial class AllocationBase : ProfileItem

@@ -1,24 +1,14 @@
-// Stand-in for the analyzer application's measurement input with its recording and extensions, and the measurement's run and record control.
+// Stand-in for the analyzer application's run and record control of a measurement, and the setting of an input extension's parameters.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Agilent.SA.Vsa
 {
-    public enum InstrumentType { BQP }
-
-    /// <summary>A fixed list of the items given; the indexer throws on a bad index.</summary>
-    public partial class ItemCollection<T> : RemotableCollection<T>
-    {
-        internal ItemCollection(IEnumerable<T> items) { Items.AddRange(items); }
-    }
-
     public partial class Measurement
     {
-        private Input _Input;
         private bool _RecordingDone;
 
-        /// <summary>Made on first use, as it needs this measurement; a new measurement starts with a new one.</summary>
-        public Input Input { get { return _Input ?? (_Input = new Input(this)); } }
         public bool IsPaused { get; private set; }
 
         public void Restart() { IsPaused = false; }
@@ -49,29 +39,19 @@ namespace Agilent.SA.Vsa
         public void Disconnect() { IsConnected = false; }
     }
 
-    public partial class Input
-    {
-        internal Input(Measurement measurement)
-        {
-            Recording = new Recording(measurement);
-            Extensions = new ItemCollection<InputExtension>(new[] { new InputExtension(measurement) });
-        }
-
-        public Recording Recording { get; private set; }
-        public ItemCollection<InputExtension> Extensions { get; private set; }
-    }
-
-    public partial class Recording
-    {
-        internal Recording(Measurement measurement) { }
-    }
-
     public partial class InputExtension
     {
-        private readonly Dictionary<string, object> _Parameters = new Dictionary<string, object>();
-
-        internal InputExtension(Measurement measurement) { }
-
-        public void SetParameter(InstrumentType instrument, string name, object value) { _Parameters[name] = value; }
+        /// <summary>Sets the measurement setting that GetParameter reads under that name; an unknown name throws.</summary>
+        public void SetParameter(InstrumentType instrument, string name, object value)
+        {
+            double number = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+            switch (name)
+            {
+                case "CenterFrequency": _Measurement.Frequency.Center = number; break;
+                case "Span": _Measurement.Frequency.Span = number; break;
+                case "Range": _Measurement.Input.Analog.Range = number; break;
+                default: throw new KeyNotFoundException("No input extension parameter named " + name);
+            }
+        }
     }
 }

@@ -200,6 +200,26 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         }
 
         [Fact]
+        public void InputExtensionParameterSet()
+        {
+            using (var scpi = new ScpiSession())
+            {
+                scpi.Send(":INPut:EXTension:PARameters:SET \"Span\",\"2000000\"");
+                scpi.Send(":INP:EXT:PAR:SET \"CenterFrequency\",2.5e9");
+                Assert.Equal("2000000", scpi.Send(":INP:EXT:PAR:GET? \"Span\""));
+                Assert.Equal("2500000000", scpi.Send(":INP:EXT:PAR:GET? \"CenterFrequency\""));
+                Assert.Empty(scpi.Errors());
+                scpi.Send(":INP:EXT:PAR:SET \"Nope\",1");
+                scpi.Send(":INP:EXT:PAR:SET Span,1");
+                Assert.Equal(new[]
+                {
+                    "+100,\"Failed to set input extension parameter: No input extension parameter named Nope\"",
+                    "+100,\"Failed to set input extension parameter: Parameter name must be enclosed in double quotes\"",
+                }, scpi.Errors());
+            }
+        }
+
+        [Fact]
         public void RecordingRoundTrip()
         {
             using (var scpi = new ScpiSession())
