@@ -14,7 +14,6 @@ namespace Agilent.SA.Vsa.Lte
     public enum SynchronizationSignalAntennaPortType { Port0, Port1, Port2, Port3 }
     public enum SynchronizationTypeSelection { PschSsch, ReferenceSignal }
     public enum SpecialSubframeConfigurationType { Config0, Config1, Config2, Config3, Config4, Config5, Config6, Config7, Config8 }
-    public enum UplinkDownlinkAllocationType { Config0, Config1, Config2, Config3, Config4, Config5, Config6 }
     public enum EqualizerTrainingType { Off, ReferenceSignal, ReferenceSignalAndData }
     public enum EqualizerTrainingModeType { Normal, MovingAverage }
     public enum EvmMinimizationType { Standard, Custom }
@@ -49,7 +48,6 @@ namespace Agilent.SA.Vsa.Lte
         public bool IsIncludeInactivePathsEnabled { get; set; }
         public bool IsHalfSubcarrierShiftEnabled { get; set; } = true;
         public SpecialSubframeConfigurationType SpecialSubframeConfiguration { get; set; }
-        public UplinkDownlinkAllocationType UplinkDownlinkAllocation { get; set; }
 
         // Analysis
         public CyclicPrefixLengthModeType CyclicPrefixLengthMode { get; set; }
