@@ -5,7 +5,6 @@ namespace Agilent.SA.Vsa.Scpi
     using System;
     using Agilent.SA.Vsa;
     using Agilent.Interceptor.Framework;
-    using Agilent.Interceptor.Framework.Extension;
 
 
     [BehaviorOptions(BehaviorOptionsAttribute.SearchMode.WarnIfMissing)]

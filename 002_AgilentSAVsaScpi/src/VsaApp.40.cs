@@ -161,28 +161,6 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 		}	
 		
-		[Intercept(@"[:SENSe]:LTE:PROFile:ULINk:USER:PUCCh:ALLocation:NAME?")]
-		[RelatedCommand("Agilent.SA.Vsa.Lte.Interfaces.AllocationBase.get_Name", "-")]
-		[return: ArgDetail(ArgDetailFormat.AutoDetect)]
-		public string _SENSe_LTE_PROFile_ULINk_USERPUCCh_ALLocationNAMEQuery(string fullText, int userIndex, int allIndex)
-		{
-			try
-			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
-				var pucchChan = user.Pucch;
-				var allocations = pucchChan.Allocations;
-				// The name is wrapped in quotes so the reply is a quoted string, the same form the
-				// NAME setter requires as input.
-				return Quote(allocations[allIndex-1].Name);
-			}
-			catch (Exception ex)
-			{
-				InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + ex.Message, fullText);
-				return (string) GetUndefinedValue(typeof(string));
-			}
-		}
-		
 		
 		[RelatedCommand("Agilent.SA.Vsa.Lte.Interfaces.AllocationBase.set_Name", "-")]
 		[Intercept(@"[:SENSe]:LTE:PROFile:ULINk:USER:PUCCh:ALLocation:NAME")]

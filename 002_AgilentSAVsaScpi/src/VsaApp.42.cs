@@ -3,7 +3,6 @@
 namespace Agilent.SA.Vsa.Scpi
 {
 	using System;
-	using Agilent.Interceptor;
 	using Agilent.Interceptor.Framework;
 	using Agilent.SA.Vsa.Lte;
 	using System.Collections.Generic;

@@ -2,24 +2,7 @@ namespace Agilent.SA.Vsa.Scpi
 {
     using System;
     using Agilent.Interceptor.Framework;
-    using Agilent.SA.Vsa.Wlan80211BG.Interfaces;
-    using Agilent.SA.Vsa.Wlan80211N.Interfaces;
-    using Agilent.SA.Vsa.Wlan80211Agjp.Interfaces;
-    using Agilent.SA.Vsa.Wcdma.Interfaces;
-    using Agilent.SA.Vsa.Tdscdma.Interfaces;
-    using Agilent.SA.Vsa.Rfid.Interfaces;
-    using Agilent.SA.Vsa.MBOfdm.Interfaces;
-    using Agilent.SA.Vsa.Ieee80216Ofdma.Interfaces;
-    using Agilent.SA.Vsa.Ieee80216Ofdm.Interfaces;
-    using Agilent.SA.Vsa.GsmEdgeEvolution.Interfaces;
-    using Agilent.SA.Vsa.DigitalDemod.Interfaces;
-    using Agilent.SA.Vsa.CustomOfdm.Interfaces;
-    using Agilent.SA.Vsa.Cdma2000.Interfaces;
-    using Agilent.SA.Vsa.Cdma1xEvdo.Interfaces;
-    using Agilent.SA.Vsa.Lte.Interfaces;
     using Agilent.SA.Vsa.Lte;
-    using Agilent.SA.Vsa.Interfaces;
-    using Agilent.SA.Vsa.AnalogDemod.Interfaces;
 
     public partial class VsaApp : InterceptorBehavior
     {

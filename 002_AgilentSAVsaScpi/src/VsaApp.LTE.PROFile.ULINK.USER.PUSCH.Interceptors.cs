@@ -159,60 +159,6 @@ namespace Agilent.SA.Vsa.Scpi
         }
 
         /// <summary>
-        /// Returns the allocation name wrapped in quotes so it reads back in the same quoted form
-        /// the setter requires.
-        /// </summary>
-        [Intercept("[:SENSe]:LTE:PROFile:ULINk:USER:PUSCh:ALLocation:NAME?")]
-        [RelatedCommand("Agilent.SA.Vsa.Lte.Interfaces.AllocationBase.get_Name", "-")]
-        [return: ArgDetail(ArgDetailFormat.String)]
-        public string _SENSe_LTE_PROFile_ULINk_USERPUSCh_ALLocationNAMEQuery(string fullText,
-            int userIndex, int allIndex)
-        {
-            try
-            {
-                // If Name is null, what Quote produces depends on Quote itself; any exception it
-                // raises is caught and reported below.
-                return Quote((string)GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].Name);
-            }
-            catch (System.Exception ex)
-            {
-                InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + ex.Message, fullText);
-                return (string)GetUndefinedValue(typeof(string));
-            }
-        }
-
-        /// <summary>
-        /// Sets the allocation name; the argument must be double-quoted and the quotes are removed
-        /// before storing.
-        /// </summary>
-        [Intercept("[:SENSe]:LTE:PROFile:ULINk:USER:PUSCh:ALLocation:NAME")]
-        [RelatedCommand("Agilent.SA.Vsa.Lte.Interfaces.AllocationBase.set_Name", "-")]
-        public void _SENSe_LTE_PROFile_ULINk_USERPUSCh_ALLocationNAME(string fullText,
-            int userIndex, int allIndex, string argText,
-            [ArgDetail(ArgDetailFormat.String)] string value)
-        {
-            try
-            {
-                // An empty quoted string passes this check and stores an empty name.
-                if (!IsQuoted(value))
-                {
-                    InsertSystError(ErrorCodes.SyntaxError, "Argument must be surrounded in double quotes", fullText);
-                    return;
-                }
-
-                // Only the enclosing quotes are removed; the stored name is what StripQuotes
-                // returns.
-                value = StripQuotes(value);
-
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].Name = (string)value;
-            }
-            catch (System.Exception ex)
-            {
-                InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + ex.Message, fullText);
-            }
-        }
-
-        /// <summary>
         /// Returns the codeword-1 modulation as a quoted member name, the same quoted form the
         /// matching setter accepts.
         /// </summary>
