@@ -185,7 +185,8 @@ namespace Agilent.Interceptor.Framework
                     args[p] = parameter.HasDefaultValue ? parameter.DefaultValue
                         : parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null;
             }
-            return next < values.Count ? null : args;
+            // Arguments left over are an error, unless the method reads them from argText.
+            return next < values.Count && !parameters.Any(q => q.Name.ToLowerInvariant() == "argtext") ? null : args;
         }
 
         /// <summary>Splits the argument text at commas outside quotes; the quotes stay on the strings.</summary>

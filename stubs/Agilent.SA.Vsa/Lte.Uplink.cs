@@ -44,10 +44,10 @@ namespace Agilent.SA.Vsa.Lte
 
     public partial class UplinkUser : ProfileItem
     {
-        public Pusch Pusch { get; } = new Pusch();
-        public Pucch Pucch { get; } = new Pucch();
-        public Srs Srs { get; } = new Srs();
-        public Prach Prach { get; } = new Prach();
+        public Pusch Pusch { get; } = new Pusch { Name = "PUSCH" };
+        public Pucch Pucch { get; } = new Pucch { Name = "PUCCH" };
+        public Srs Srs { get; } = new Srs { Name = "SRS" };
+        public Prach Prach { get; } = new Prach { Name = "PRACH" };
     }
 
     public partial class AllocationBase : ProfileItem
@@ -85,11 +85,11 @@ namespace Agilent.SA.Vsa.Lte
         public bool IsModTypeCoupled { get; set; } = true;
         public bool IsPowerBoostCoupled { get; set; } = true;
         public bool IsDmrsPowerBoostCoupled { get; set; } = true;
-        public AllocationCollection Allocations { get; } = new AllocationCollection();
     }
 
     public partial class Pusch : Channel
     {
+        public AllocationCollection Allocations { get; } = new AllocationCollection();
         public bool IncludeDmrs { get; set; } = true;
         public FrequencyHoppingType FreqHopping { get; set; }
         public int FreqHopOffset { get; set; }
@@ -106,6 +106,7 @@ namespace Agilent.SA.Vsa.Lte
 
     public partial class Pucch : Channel
     {
+        public AllocationCollection Allocations { get; } = new AllocationCollection();
         public bool IncludeDmrs { get; set; } = true;
         public bool IsAutoDetectPucchParametersEnabled { get; set; } = true;
         public bool IsUseChannelParametersEnabled { get; set; }
