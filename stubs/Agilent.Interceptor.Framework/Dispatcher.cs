@@ -185,8 +185,8 @@ namespace Agilent.Interceptor.Framework
                     args[p] = parameter.HasDefaultValue ? parameter.DefaultValue
                         : parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null;
             }
-            // Arguments left over are an error, unless the method reads them from argText.
-            return next < values.Count && !parameters.Any(q => q.Name.ToLowerInvariant() == "argtext") ? null : args;
+            // Arguments left over are an error, unless the method takes none but argText and reads them there.
+            return next < values.Count && !(next == 0 && parameters.Any(q => q.Name.ToLowerInvariant() == "argtext")) ? null : args;
         }
 
         /// <summary>Splits the argument text at commas outside quotes; the quotes stay on the strings.</summary>
