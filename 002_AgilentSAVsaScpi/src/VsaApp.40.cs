@@ -161,57 +161,6 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 		}	
 		
-		[Intercept(@"[:SENSe]:LTE:PROFile:ULINk:USER:PUCCh:ALLocation:NAME?")]
-		[RelatedCommand("Agilent.SA.Vsa.Lte.Interfaces.AllocationBase.get_Name", "-")]
-		[return: ArgDetail(ArgDetailFormat.AutoDetect)]
-		public string _SENSe_LTE_PROFile_ULINk_USERPUCCh_ALLocationNAMEQuery(string fullText, int userIndex, int allIndex)
-		{
-			try
-			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
-				var pucchChan = user.Pucch;
-				var allocations = pucchChan.Allocations;
-				// The name is wrapped in quotes so the reply is a quoted string, the same form the
-				// NAME setter requires as input.
-				return Quote(allocations[allIndex-1].Name);
-			}
-			catch (Exception ex)
-			{
-				InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + ex.Message, fullText);
-				return (string) GetUndefinedValue(typeof(string));
-			}
-		}
-		
-		
-		[RelatedCommand("Agilent.SA.Vsa.Lte.Interfaces.AllocationBase.set_Name", "-")]
-		[Intercept(@"[:SENSe]:LTE:PROFile:ULINk:USER:PUCCh:ALLocation:NAME")]
-		public void _SENSe_LTE_PROFile_ULINk_USERPUCCh_ALLocationNAME(string fullText, int userIndex, int allIndex, string argText, [ArgDetail(ArgDetailFormat.AutoDetect)]string value)
-		{
-			try
-			{
-				// The name must arrive in double quotes; an unquoted argument is rejected before
-				// any lookup, so the allocation keeps its old name.
-				if (!IsQuoted(value))
-				{
-					InsertSystError(ErrorCodes.SyntaxError, "Argument must be surrounded in double quotes", fullText);
-					return;
-				}
-				// Only the surrounding quotes are removed; the rest of the text, including an
-				// empty name from a pair of quotes, is stored as given.
-				value = StripQuotes(value);
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
-				var pucchChan = user.Pucch;
-				var allocations = pucchChan.Allocations;
-				allocations[allIndex-1].Name = value;
-
-			}
-			catch (Exception ex)
-			{
-				InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + ex.Message, fullText);
-			}
-		}	
 		
 		[Intercept(@"[:SENSe]:LTE:PROFile:ULINk:USER:PUCCh:ALLocation:MODulation:CW1?")]
 		[RelatedCommand("Agilent.SA.Vsa.Lte.Interfaces.AllocationBase.get_CW1ModType", "-")]
