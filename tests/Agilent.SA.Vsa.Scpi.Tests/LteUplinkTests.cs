@@ -87,6 +87,10 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         {
             using (var scpi = LteWithTwoUsers())
             {
+                scpi.Send(":LTE:PROF:ULIN:USER1:PUCC:ALL:ADD \"p1\"");
+                scpi.Send(":LTE:PROF:ULIN:USER1:PUCC:ALL1:NAME \"p2\"");
+                Assert.Equal("\"p2\"", scpi.Send(":LTE:PROF:ULIN:USER1:PUCC:ALL1:NAME?"));
+                scpi.Send(":LTE:PROF:ULIN:USER1:PUCC:ALL5:NAME \"x\"");
                 scpi.Send(":LTE:PROF:ULIN:USER:ADD \"Carl\"");
                 scpi.Send(":LTE:PROF:ULIN:USER:REMove \"UplinkUser2\"");
                 scpi.Send(":LTE:PROF:ULIN:USER:REMove \"Nobody\"");
@@ -107,6 +111,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":LTE:PROF:ULIN:USER:REMove");
                 Assert.Equal(new[]
                 {
+                    "+162,\"Invalid allocation index specified\"",
                     "+140,\"Specified user name does not exist: \"Nobody\"\"",
                     "+162,\"Invalid allocation index specified\"",
                     "+100,\"Index was out of range. Must be non-negative and less than the size of the collection. (Parameter 'index')\"",
