@@ -35,6 +35,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                     Assert.Equal(new[] { "1", "1", "\"Qpsk\"", "0", "\"" + channel.ToUpperInvariant() + "\"" },
                         new[] { ":INCL?", ":SYNC:AUTO?", ":MOD?", ":POW:BOOS?", ":NAME?" }.Select(query => scpi.Send(user1 + query)));
                 }
+                scpi.Send(":LTE:PROF:ULIN:USER2:INCLude OFF");
+                scpi.Send(":LTE:PROF:ULIN:USER2:CELL:ID 7");
+                scpi.Send(":LTE:PROF:ULIN:USER2:RNTI 100");
+                Assert.Equal(new[] { "0", "7", "100", "1", "0" }, new[] { ":USER2:INCL?", ":USER2:CELL:ID?", ":USER2:RNTI?", ":USER1:INCL?", ":USER1:RNTI?" }
+                    .Select(query => scpi.Send(":LTE:PROF:ULIN" + query)));
                 Assert.Empty(scpi.Errors());
             }
         }
