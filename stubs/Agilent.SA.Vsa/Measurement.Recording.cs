@@ -1,4 +1,4 @@
-// Stand-in for the analyzer application's recording files and playback trigger, and the time gate delay of each input channel.
+// Stand-in for the analyzer application's recording files and the time gate delay of each input channel.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -11,8 +11,6 @@ namespace Agilent.SA.Vsa
 
     public partial class Recording
     {
-        public Trigger Trigger { get; } = new Trigger();
-
         /// <summary>
         /// No samples are acquired here, so the file holds the recording's description: its sample rate;
         /// with the header its type, with measurementFrequency the measurement's center and span, and with
@@ -54,12 +52,6 @@ namespace Agilent.SA.Vsa
             }
             CurrentFileName = filename;
         }
-    }
-
-    public partial class Trigger
-    {
-        internal Trigger() { }
-        public double Delay { get; set; }
     }
 
     public partial class Time
