@@ -1,4 +1,4 @@
-// Stand-in for the analyzer application's LTE uplink user profiles: users, their PUSCH, PUCCH, SRS and PRACH channels and allocations.
+// Stand-in for the analyzer application's LTE uplink user profiles: users with their cell and hopping settings, their PUSCH, PUCCH, SRS and PRACH channels and allocations.
 namespace Agilent.SA.Vsa.Lte
 {
     public enum ModulationFormatType { Qpsk, Qam16, Qam64 }
@@ -44,6 +44,12 @@ namespace Agilent.SA.Vsa.Lte
 
     public partial class UplinkUser : ProfileItem
     {
+        public bool Include { get; set; } = true;
+        public int CellId { get; set; }
+        public int Rnti { get; set; }
+        public int SystemFrameNumber { get; set; }
+        public bool IsGroupHoppingEnabled { get; set; }
+        public bool IsSequenceHoppingEnabled { get; set; }
         public Pusch Pusch { get; } = new Pusch { Name = "PUSCH" };
         public Pucch Pucch { get; } = new Pucch { Name = "PUCCH" };
         public Srs Srs { get; } = new Srs { Name = "SRS" };
