@@ -25,7 +25,7 @@ namespace Agilent.Interceptor.Framework
     {
         Default, String, Raw, Net, Double, Float, Array, Custom, Enumeration, Enum, Quoted, QuotedString,
         SCpiString, SCpiEnum, SCpiBoolean, SCpiDouble, SCpiArbitraryAscii, Qstring, Quote, QuotedLiteralA,
-        Literal, AsQuotedString, AsDouble, AsEnum, AnyString, AutoDetect, BaseUnit, BitPattern, BooleanArray,
+        Literal, AsQuotedString, AsDouble, AsEnum, AnyString, BaseUnit, BitPattern, BooleanArray,
         Color, DenseArray, Identifier, Leftover, MultipleLines, SingleQuote, SingleQuotedString, SingleString,
         StringNoQuotes, Suffix
     }

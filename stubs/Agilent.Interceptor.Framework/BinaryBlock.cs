@@ -21,8 +21,6 @@ namespace Agilent.Interceptor.Framework
             }
         }
 
-        public byte[] Bytes { get { return _Bytes; } }
-
         /// <summary>#, the count of length digits, the length, then the bytes, one character each.</summary>
         public override string ToString()
         {

@@ -296,7 +296,7 @@ namespace Agilent.Interceptor.Framework
         }
 
         /// <summary>A reply as SCPI text: bool as 1/0, numbers in invariant culture, arrays comma-joined.</summary>
-        public static string Format(object value)
+        private static string Format(object value)
         {
             if (value == null)
                 return "";

@@ -22,7 +22,7 @@ namespace Agilent.SA.Vsa
 
     public static class ApplicationFactory
     {
-        public const int DefaultTcpPort = 60189;
+        private const int DefaultTcpPort = 60189;
         private static readonly List<Application> _Running = new List<Application>();
 
         public static ApplicationIdentifier[] GetRunningInstances()

@@ -12,6 +12,9 @@ namespace Agilent.SA.Vsa
 
     public partial class Application
     {
+        private readonly DataRegisterCollection _DataRegisters = new DataRegisterCollection();
+        public DataRegisterCollection DataRegisters { get { return Alive()._DataRegisters; } }
+
         /// <summary>The setup: the selected measurement's kind and frequency settings.</summary>
         public void SaveSetup(string filename)
         {
@@ -42,17 +45,28 @@ namespace Agilent.SA.Vsa
         }
     }
 
-    public partial class DataRegisterCollection
+    public partial class DataRegisterCollection : RemotableCollection<DataRegister>
     {
+        internal DataRegisterCollection()
+        {
+            for (int i = 0; i < 6; i++)
+                Items.Add(new DataRegister { Name = "Reg" + (i + 1) });
+        }
+
+        public int IndexOf(DataRegister register) { return Items.IndexOf(register); }
+
         /// <summary>The register of that name, or null.</summary>
         public DataRegister this[string name] { get { return Items.FirstOrDefault(r => r.Name == name); } }
     }
 
     public partial class DataRegister
     {
+        internal DataRegister() { }
         public string Name { get; internal set; }
         internal double[] X { get; private set; }
         internal double[] Y { get; private set; }
+        /// <summary>Once a trace or a file is loaded into the register.</summary>
+        internal bool HasData { get { return X != null; } }
 
         /// <summary>Reads X and Y pairs as a trace file holds them; other lines are skipped.</summary>
         public void RecallFile(string filename, string fileType)
@@ -75,7 +89,6 @@ namespace Agilent.SA.Vsa
         {
             X = x;
             Y = y;
-            HasData = true;
         }
 
         internal static char Separator(string fileType)

@@ -1,6 +1,7 @@
 // Stand-in for the analyzer application's measurement input: analog and digital channels, logical channels, extensions and recording.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Agilent.SA.Vsa
@@ -112,7 +113,7 @@ namespace Agilent.SA.Vsa
     /// <summary>The analog input; a setting made here goes to every channel, and reads back from the first.</summary>
     public partial class Analog
     {
-        public ItemCollection<AnalogChannel> Channels { get; } = new ItemCollection<AnalogChannel>(Enumerable.Range(0, Input.ChannelCount).Select(i => new AnalogChannel()));
+        public ItemCollection<AnalogChannel> Channels { get; } = ItemCollection<AnalogChannel>.PerChannel(() => new AnalogChannel());
         public bool IsCouplePairedChannels { get; set; }
 
         public double Range { get { return Channels[0].Range; } set { All(c => c.Range = value); } }
@@ -144,8 +145,8 @@ namespace Agilent.SA.Vsa
         public bool RefImpedanceIsConnection { get; set; } = true;
         public double MixerLevel { get; set; }
 
-        /// <summary>Fits the range to the stand-in's signal, the -10 dBm tone of the trace data: 0.1 V peak into 50 ohms.</summary>
-        public void AutoRange() { Range = Math.Sqrt(2 * 1e-3 * Math.Pow(10, -10 / 10.0) * Impedance); }
+        /// <summary>Fits the range to the stand-in's signal, the tone of the trace data: 0.1 V peak into 50 ohms.</summary>
+        public void AutoRange() { Range = Math.Sqrt(2 * 1e-3 * Math.Pow(10, Trace.ToneLevel / 10) * Impedance); }
     }
 
     public partial class Digital
@@ -153,7 +154,7 @@ namespace Agilent.SA.Vsa
         public double Center { get; set; }
         public double SampleRate { get; set; } = 10e6;
         public DigitalInputDataPart DataPart { get; set; }
-        public ItemCollection<DigitalChannel> Channels { get; } = new ItemCollection<DigitalChannel>(Enumerable.Range(0, Input.ChannelCount).Select(i => new DigitalChannel()));
+        public ItemCollection<DigitalChannel> Channels { get; } = ItemCollection<DigitalChannel>.PerChannel(() => new DigitalChannel());
     }
 
     public partial class DigitalChannel
@@ -168,27 +169,39 @@ namespace Agilent.SA.Vsa
         public DigitalInputSignConvention DataSign { get; set; }
     }
 
-    /// <summary>An input extension's parameters: here the measurement's own frequency and analog settings, read live.</summary>
+    /// <summary>An input extension's parameters: here the measurement's own frequency and analog settings, read and set live.</summary>
     public partial class InputExtension
     {
         private readonly Measurement _Measurement;
 
         internal InputExtension(Measurement measurement) { _Measurement = measurement; }
 
-        private Dictionary<string, object> Parameters()
+        private Dictionary<string, (Func<double> Get, Action<double> Set)> Parameters()
         {
-            return new Dictionary<string, object>
+            Frequency frequency = _Measurement.Frequency;
+            Analog analog = _Measurement.Input.Analog;
+            return new Dictionary<string, (Func<double> Get, Action<double> Set)>
             {
-                { "CenterFrequency", _Measurement.Frequency.Center },
-                { "Span", _Measurement.Frequency.Span },
-                { "Range", _Measurement.Input.Analog.Range },
+                { "CenterFrequency", (() => frequency.Center, value => frequency.Center = value) },
+                { "Span", (() => frequency.Span, value => frequency.Span = value) },
+                { "Range", (() => analog.Range, value => analog.Range = value) },
             };
         }
 
         public string[] ParameterNames(InstrumentType instrument) { return Parameters().Keys.ToArray(); }
 
         /// <summary>An unknown name throws.</summary>
-        public object GetParameter(InstrumentType instrument, string name) { return Parameters()[name]; }
+        public object GetParameter(InstrumentType instrument, string name) { return Parameters()[name].Get(); }
+
+        /// <summary>Sets the measurement setting that GetParameter reads under that name; an unknown name throws.</summary>
+        public void SetParameter(InstrumentType instrument, string name, object value)
+        {
+            double number = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+            (Func<double> Get, Action<double> Set) parameter;
+            if (!Parameters().TryGetValue(name, out parameter))
+                throw new KeyNotFoundException("No input extension parameter named " + name);
+            parameter.Set(number);
+        }
     }
 
     /// <summary>The recording the input plays back; play positions count samples at the recording's sample rate.</summary>
@@ -203,7 +216,7 @@ namespace Agilent.SA.Vsa
         public double PlayCenter { get; private set; } = 1e9;
         public double PlaySpan { get; private set; } = 10e6;
         public double PlaySampleRate { get; private set; } = 12.8e6;
-        public double PlayMaxSpan { get { return PlaySampleRate / 1.28; } }
+        public double PlayMaxSpan { get { return PlaySampleRate / Frequency.Oversampling; } }
         public double PlayDelaySec { get; private set; }
         public double PlayDeltaSec { get { return 1 / PlaySampleRate; } }
         public bool IsPlayLoop { get; set; } = true;

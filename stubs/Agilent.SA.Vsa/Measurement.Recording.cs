@@ -1,14 +1,8 @@
 // Stand-in for the analyzer application's recording files and the time gate delay of each input channel.
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Agilent.SA.Vsa
 {
-    public partial class Measurement
-    {
-        internal Application Application { get { return _Application; } }
-    }
-
     public partial class Recording
     {
         /// <summary>
@@ -56,7 +50,7 @@ namespace Agilent.SA.Vsa
 
     public partial class Time
     {
-        public ItemCollection<TimeChannel> Channels { get; } = new ItemCollection<TimeChannel>(Enumerable.Range(0, Input.ChannelCount).Select(i => new TimeChannel()));
+        public ItemCollection<TimeChannel> Channels { get; } = ItemCollection<TimeChannel>.PerChannel(() => new TimeChannel());
     }
 
     public partial class TimeChannel

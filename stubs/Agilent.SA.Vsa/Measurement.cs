@@ -50,17 +50,18 @@ namespace Agilent.SA.Vsa
 
     public partial class Measurement
     {
-        private readonly Application _Application;
         private object _Extension;
 
         internal Measurement(Application application, string name)
         {
-            _Application = application;
+            Application = application;
             Name = name;
             _Extension = new VectorMeasurement();
+            Input = new Input(this);
             Preset();
         }
 
+        internal Application Application { get; private set; }
         public string Name { get; private set; }
         public bool IsContinuous { get; set; }
         public HardwareConfiguration SelectedAnalyzer { get; set; }
@@ -90,14 +91,14 @@ namespace Agilent.SA.Vsa
         public void Preset()
         {
             IsContinuous = true;
-            SelectedAnalyzer = _Application.Hardware.Configurations[0];
+            SelectedAnalyzer = Application.Hardware.Configurations[0];
             Frequency = new Frequency();
-            _Extension = Activator.CreateInstance(_Extension.GetType());
+            ExtensionPreset.Restore(_Extension);
         }
 
         public void PresetTraces()
         {
-            foreach (Trace trace in _Application.Display.Traces)
+            foreach (Trace trace in Application.Display.Traces)
                 if (trace.Measurement == this)
                     trace.Preset();
         }

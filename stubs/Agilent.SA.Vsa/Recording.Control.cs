@@ -1,7 +1,5 @@
-// Stand-in for the analyzer application's run and record control of a measurement, and the setting of an input extension's parameters.
+// Stand-in for the analyzer application's run and record control of a measurement, and the disconnect of an analyzer.
 using System;
-using System.Collections.Generic;
-using System.Globalization;
 
 namespace Agilent.SA.Vsa
 {
@@ -37,21 +35,5 @@ namespace Agilent.SA.Vsa
         public bool IsConnected { get; private set; } = true;
 
         public void Disconnect() { IsConnected = false; }
-    }
-
-    public partial class InputExtension
-    {
-        /// <summary>Sets the measurement setting that GetParameter reads under that name; an unknown name throws.</summary>
-        public void SetParameter(InstrumentType instrument, string name, object value)
-        {
-            double number = Convert.ToDouble(value, CultureInfo.InvariantCulture);
-            switch (name)
-            {
-                case "CenterFrequency": _Measurement.Frequency.Center = number; break;
-                case "Span": _Measurement.Frequency.Span = number; break;
-                case "Range": _Measurement.Input.Analog.Range = number; break;
-                default: throw new KeyNotFoundException("No input extension parameter named " + name);
-            }
-        }
     }
 }

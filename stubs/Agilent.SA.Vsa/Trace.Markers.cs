@@ -30,7 +30,7 @@ namespace Agilent.SA.Vsa
             get
             {
                 double[] x = Trace.DoubleData(TraceDataSelect.XAxis, false);
-                double[] power = Trace.DoubleData(TraceDataSelect.YAxis, false).Select(y => Math.Pow(10, y / 10)).ToArray();
+                double[] power = Marker.Linear(Trace.DoubleData(TraceDataSelect.YAxis, false));
                 double total = power.Sum(), edge = total * (1 - ObwPower / 100) / 2, sum = 0;
                 int low = -1, high = power.Length - 1;
                 for (int i = 0; i < power.Length; i++)
@@ -152,8 +152,13 @@ namespace Agilent.SA.Vsa
         /// <summary>The power of the given dB values, summed or averaged in linear units.</summary>
         internal static double Power(IEnumerable<double> dB, bool average)
         {
-            double[] linear = dB.Select(v => Math.Pow(10, v / 10)).ToArray();
+            double[] linear = Linear(dB);
             return 10 * Math.Log10(average ? linear.Average() : linear.Sum());
+        }
+
+        internal static double[] Linear(IEnumerable<double> dB)
+        {
+            return dB.Select(v => Math.Pow(10, v / 10)).ToArray();
         }
 
         internal static int Nearest(double[] values, double value)

@@ -37,6 +37,8 @@ namespace Agilent.SA.Vsa
 
     public partial class Trace
     {
+        /// <summary>The data's levels, in dBm: the noise floor and the tone at the center frequency.</summary>
+        internal const double NoiseFloor = -100, ToneLevel = -10;
         private double _XLeft, _XRight;
 
         internal Trace(Measurement measurement)
@@ -74,13 +76,13 @@ namespace Agilent.SA.Vsa
         /// <summary>With X autoscale on, the X axis follows the measurement's start frequency.</summary>
         public double XLeft
         {
-            get { return IsXScaleAuto ? Measurement.Frequency.Center - Measurement.Frequency.Span / 2 : _XLeft; }
+            get { return IsXScaleAuto ? Measurement.Frequency.StartFrequency : _XLeft; }
             set { _XLeft = value; }
         }
 
         public double XRight
         {
-            get { return IsXScaleAuto ? Measurement.Frequency.Center + Measurement.Frequency.Span / 2 : _XRight; }
+            get { return IsXScaleAuto ? Measurement.Frequency.StopFrequency : _XRight; }
             set { _XRight = value; }
         }
 
@@ -97,10 +99,9 @@ namespace Agilent.SA.Vsa
         {
             Frequency frequency = Measurement.Frequency;
             int points = Math.Max(frequency.Points, 2);
-            double start = frequency.Center - frequency.Span / 2;
             double step = frequency.Span / (points - 1);
-            double[] x = Enumerable.Range(0, points).Select(i => start + i * step).ToArray();
-            double[] y = x.Select(f => -100 + 90 * Math.Exp(-Math.Pow((f - frequency.Center) / (frequency.Span / 100), 2))).ToArray();
+            double[] x = Enumerable.Range(0, points).Select(i => frequency.StartFrequency + i * step).ToArray();
+            double[] y = x.Select(f => NoiseFloor + (ToneLevel - NoiseFloor) * Math.Exp(-Math.Pow((f - frequency.Center) / (frequency.Span / 100), 2))).ToArray();
             switch (select)
             {
                 case TraceDataSelect.XAxis: return x;
