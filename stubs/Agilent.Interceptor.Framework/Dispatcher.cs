@@ -21,7 +21,7 @@ namespace Agilent.Interceptor.Framework
         private class Route
         {
             public MethodInfo Method;
-            public Node[] Nodes;
+            public Node[] Nodes = new Node[0];
             public bool Query;
             public string Literal;
         }
@@ -163,8 +163,8 @@ namespace Agilent.Interceptor.Framework
                 {
                     // The suffix of the node the name starts like (trac → TRACe), else the next suffix given, else 1.
                     string stem = name.Substring(0, name.Length - "index".Length).ToUpperInvariant();
-                    int found = route.Nodes == null ? -1 : freeSuffixes.FindIndex(s => stem.Length > 0 && s.Key.Long.StartsWith(stem));
-                    if (found < 0 && route.Nodes != null && !route.Nodes.Any(nd => stem.Length > 0 && nd.Long.StartsWith(stem)) && freeSuffixes.Count > 0)
+                    int found = freeSuffixes.FindIndex(s => stem.Length > 0 && s.Key.Long.StartsWith(stem));
+                    if (found < 0 && !route.Nodes.Any(nd => stem.Length > 0 && nd.Long.StartsWith(stem)) && freeSuffixes.Count > 0)
                         found = 0;
                     args[p] = found < 0 ? 1 : freeSuffixes[found].Value;
                     if (found >= 0)
