@@ -1,5 +1,4 @@
 // Stand-in for the analyzer application's analog demodulation measurement extension: its demodulation channels.
-using System.Linq;
 
 namespace Agilent.SA.Vsa.AnalogDemod
 {
@@ -8,7 +7,7 @@ namespace Agilent.SA.Vsa.AnalogDemod
 
     public partial class MeasurementExtension
     {
-        public ItemCollection<AnalogDemodChannel> Channels { get; } = new ItemCollection<AnalogDemodChannel>(Enumerable.Range(0, Input.ChannelCount).Select(i => new AnalogDemodChannel()));
+        public ItemCollection<AnalogDemodChannel> Channels { get; } = ItemCollection<AnalogDemodChannel>.PerChannel(() => new AnalogDemodChannel());
     }
 
     public partial class AnalogDemodChannel
