@@ -10,24 +10,17 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"EVDO\"");
-                scpi.Send(":EVDO:CHANnel:ACDMode \"manual\"");
-                scpi.Send(":EVDO:CHANnel:RACHannel \"Pilot, Data\"");
-                scpi.Send(":SENSe:EVDO:FORMat:LCMask \"3FF\"");
-                scpi.Send(":EVDO:ADVanced:NORMalize OFF");
-                scpi.Send(":EVDO:TIME:RLENgth 2.5");
-                Assert.Equal("\"Manual\"", scpi.Send(":EVDO:CHAN:ACDM?"));
-                Assert.Equal("\"Pilot, Data\"", scpi.Send(":EVDO:CHAN:RACH?"));
-                Assert.Equal("\"3FF\"", scpi.Send(":EVDO:LCMask?"));
-                Assert.Equal("0", scpi.Send(":EVDO:ADV:NORM?"));
-                Assert.Equal("2.5", scpi.Send(":EVDO:TIME:RLEN?"));
+                scpi.SetAndQuery(
+                    (":EVDO:CHANnel:ACDMode", "\"manual\"", "\"Manual\""),
+                    (":EVDO:CHANnel:RACHannel", "\"Pilot, Data\"", "\"Pilot, Data\""),
+                    (":SENSe:EVDO:FORMat:LCMask", "\"3FF\"", "\"3FF\""),
+                    (":EVDO:ADVanced:NORMalize", "OFF", "0"),
+                    (":EVDO:TIME:RLENgth", "2.5", "2.5"));
                 scpi.Send(":EVDO:PRESet \"Reverse\"");
                 Assert.Equal("\"Reverse\"", scpi.Send(":EVDO:DIRection?"));
                 Assert.Equal("\"Pilot\"", scpi.Send(":EVDO:CHAN:RACH?"));
                 Assert.Equal("1", scpi.Send(":EVDO:ADV:NORM?"));
-                scpi.Send(":EVDO:CHANnel:RACHannel:DRC ON");
-                scpi.Send(":EVDO:CHANnel:RACHannel:PILot OFF");
-                Assert.Equal("1", scpi.Send(":EVDO:CHAN:RACH:DRC?"));
-                Assert.Equal("0", scpi.Send(":EVDO:CHAN:RACH:PIL?"));
+                scpi.SetAndQuery((":EVDO:CHANnel:RACHannel:DRC", "ON", "1"), (":EVDO:CHANnel:RACHannel:PILot", "OFF", "0"));
                 Assert.Equal("\"DataRequestControl\"", scpi.Send(":EVDO:CHAN:RACH?"));
                 Assert.Empty(scpi.Errors());
             }
@@ -79,14 +72,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"C2K\"");
-                scpi.Send(":C2K:CHANnel:MOD \"qam16\"");
-                scpi.Send(":C2K:PCHannel:WCMask \"FF\"");
-                scpi.Send(":C2K:ADVanced:THReshold -30");
-                scpi.Send(":C2K:TIME:GATE:ACHannel ON");
-                Assert.Equal("\"Qam16\"", scpi.Send(":C2K:CHAN:MOD?"));
-                Assert.Equal("\"FF\"", scpi.Send(":C2K:PCH:WCM?"));
-                Assert.Equal("-30", scpi.Send(":SENS:C2K:ADV:THR?"));
-                Assert.Equal("1", scpi.Send(":C2K:TIME:GATE:ACH?"));
+                scpi.SetAndQuery(
+                    (":C2K:CHANnel:MOD", "\"qam16\"", "\"Qam16\""),
+                    (":C2K:PCHannel:WCMask", "\"FF\"", "\"FF\""),
+                    (":C2K:ADVanced:THReshold", "-30", "-30"),
+                    (":C2K:TIME:GATE:ACHannel", "ON", "1"));
                 scpi.Send(":C2K:PRESet \"Reverse\"");
                 Assert.Equal("\"Reverse\"", scpi.Send(":C2K:DIRection?"));
                 Assert.Equal("\"Qpsk\"", scpi.Send(":C2K:CHAN:MOD?"));
@@ -100,14 +90,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"WCDMa\"");
-                scpi.Send(":WCDMa:TESTmodel \"tm3\"");
-                scpi.Send(":WCDMa:ADVanced:MIMO:FREQuency:OFFSet \"Common\"");
-                scpi.Send(":WCDMa:ALPHa 0.3");
-                scpi.Send(":WCDMa:TX:ANTenna:COUNt 2");
-                Assert.Equal("\"Tm3\"", scpi.Send(":WCDMa:TEST?"));
-                Assert.Equal("\"Common\"", scpi.Send(":WCDM:ADV:MIMO:FREQ:OFFS?"));
-                Assert.Equal("0.3", scpi.Send(":WCDMa:FORMat:ALPHa?"));
-                Assert.Equal("2", scpi.Send(":WCDMa:TX:ANT:COUN?"));
+                scpi.SetAndQuery(
+                    (":WCDMa:TESTmodel", "\"tm3\"", "\"Tm3\""),
+                    (":WCDMa:ADVanced:MIMO:FREQuency:OFFSet", "\"Common\"", "\"Common\""),
+                    (":WCDMa:ALPHa", "0.3", "0.3"),
+                    (":WCDMa:TX:ANTenna:COUNt", "2", "2"));
                 scpi.Send(":WCDMa:PRESet \"Uplink\"");
                 Assert.Equal("\"Uplink\"", scpi.Send(":WCDMa:DIRection?"));
                 Assert.Equal("1", scpi.Send(":WCDMa:TX:ANT:COUN?"));
@@ -121,14 +108,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"TDSCdma\"");
-                scpi.Send(":TDSCdma:CHANnel:MOD:DETect \"qam16\"");
-                scpi.Send(":TDSCdma:ADVanced:SUBFrame:SYNC \"Midamble\"");
-                scpi.Send(":TDSCdma:TIME:SLOT \"Ts3\"");
-                scpi.Send(":TDSCdma:CODE:BMIDamble 5");
-                Assert.Equal("\"Qam16\"", scpi.Send(":TDSCdma:CHAN:MOD:DET?"));
-                Assert.Equal("\"Midamble\"", scpi.Send(":TDSC:ADV:SUBF:SYNC?"));
-                Assert.Equal("\"Ts3\"", scpi.Send(":TDSCdma:TIME:SLOT?"));
-                Assert.Equal("5", scpi.Send(":TDSCdma:CODE:BMID?"));
+                scpi.SetAndQuery(
+                    (":TDSCdma:CHANnel:MOD:DETect", "\"qam16\"", "\"Qam16\""),
+                    (":TDSCdma:ADVanced:SUBFrame:SYNC", "\"Midamble\"", "\"Midamble\""),
+                    (":TDSCdma:TIME:SLOT", "\"Ts3\"", "\"Ts3\""),
+                    (":TDSCdma:CODE:BMIDamble", "5", "5"));
                 scpi.Send(":TDSCdma:PRESet");
                 Assert.Equal("\"Auto\"", scpi.Send(":TDSCdma:CHAN:MOD:DET?"));
                 Assert.Equal("0", scpi.Send(":TDSCdma:CODE:BMID?"));

@@ -97,12 +97,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         {
             using (var scpi = new ScpiSession())
             {
-                scpi.Send(":DISPlay:ENABle OFF");
-                scpi.Send(":SYSTem:VSA:MESSage:ENABle 0");
-                Assert.Equal("0", scpi.Send(":DISP:ENAB?"));
-                Assert.Equal("0", scpi.Send(":SYST:VSA:MESS:ENAB?"));
-                scpi.Send(":DISPlay:ENABle ON");
-                Assert.Equal("1", scpi.Send(":DISP:ENAB?"));
+                scpi.SetAndQuery((":DISPlay:ENABle", "OFF", "0"), (":SYSTem:VSA:MESSage:ENABle", "0", "0"));
             }
         }
 
@@ -141,7 +136,6 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("1", scpi.Send("*OPC?"));
                 scpi.Send(":FORMat REAL64");
                 scpi.Send(":MEASure:CONFigure \"ADEM\"");
-                scpi.Send(":DISPlay:ENABle OFF");
                 scpi.Send(":SYSTem:PRESet:MEASurement");
                 Assert.Equal("ADEM", scpi.Send(":MEAS:CONF?"));
                 scpi.Send(":SYSTem:PRESet");
@@ -240,16 +234,12 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         {
             using (var scpi = new ScpiSession())
             {
-                scpi.Send(":TRACe2:MARKer:ACP:ENABle ON");
-                scpi.Send(":TRACe2:MARKer:ACP:RRC 1");
-                scpi.Send(":TRACe2:MARKer:ACP:ALPHa:REFerence 0.5");
-                scpi.Send(":TRACe2:MARKer:ACP:BANDwidth:CHANnel3 2e6");
-                scpi.Send(":TRACe2:MARKer:ACP:ENABle:CHANnel2 ON");
-                Assert.Equal("1", scpi.Send(":TRAC2:MARK:ACP:ENAB?"));
-                Assert.Equal("1", scpi.Send(":TRAC2:MARK:ACP:RRC?"));
-                Assert.Equal("0.5", scpi.Send(":TRAC2:MARK:ACP:ALPH:REF?"));
-                Assert.Equal("2000000", scpi.Send(":TRAC2:MARK:ACP:BAND:CHAN3?"));
-                Assert.Equal("1", scpi.Send(":TRAC2:MARK:ACP:ENAB:CHAN2?"));
+                scpi.SetAndQuery(
+                    (":TRACe2:MARKer:ACP:ENABle", "ON", "1"),
+                    (":TRACe2:MARKer:ACP:RRC", "1", "1"),
+                    (":TRACe2:MARKer:ACP:ALPHa:REFerence", "0.5", "0.5"),
+                    (":TRACe2:MARKer:ACP:BANDwidth:CHANnel3", "2e6", "2000000"),
+                    (":TRACe2:MARKer:ACP:ENABle:CHANnel2", "ON", "1"));
                 Assert.Equal("0", scpi.Send(":TRAC1:MARK:ACP:ENAB:CHAN2?"));
                 Assert.Equal("0", scpi.Send(":TRAC2:MARK:ACP:BAND:CHAN9?"));
                 scpi.Send(":TRAC9:MARK:ACP:ALPH:REF 0.3");

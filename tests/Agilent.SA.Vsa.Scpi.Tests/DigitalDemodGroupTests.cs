@@ -6,23 +6,13 @@ namespace Agilent.SA.Vsa.Scpi.Tests
     /// <summary>Digital demod, GSM/EDGE, custom OFDM, RFID and MB-OFDM settings through the dispatcher.</summary>
     public class DigitalDemodGroupTests
     {
-        /// <summary>Sends each setting, then checks that each query answers the reply given.</summary>
-        private static void SetAndQuery(ScpiSession scpi, params (string Header, string Value, string Reply)[] settings)
-        {
-            foreach (var setting in settings)
-                scpi.Send(setting.Header + " " + setting.Value);
-            foreach (var setting in settings)
-                Assert.Equal(setting.Reply, scpi.Send(setting.Header + "?"));
-            Assert.Empty(scpi.Errors());
-        }
-
         [Fact]
         public void DigitalDemodulationSettings()
         {
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"DDEM\"");
-                SetAndQuery(scpi,
+                scpi.SetAndQuery(
                     (":DDEMod:MOD", "\"apsk16\"", "\"Apsk16\""),
                     (":DDEM:FILT", "\"Rectangular\"", "\"Rectangular\""),
                     (":DDEM:FILT:REF", "\"Gaussian\"", "\"Gaussian\""),
@@ -112,7 +102,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"GSM\"");
-                SetAndQuery(scpi,
+                scpi.SetAndQuery(
                     (":GSM:BURS", "\"Access\"", "\"Access\""),
                     (":GSM:MOD", "\"Psk8\"", "\"Psk8\""),
                     (":GSM:MOD:AUTO", "OFF", "0"),
@@ -133,7 +123,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             {
                 scpi.Send(":MEASure:CONFigure \"CUST\"");
                 scpi.Send(":CUST:EQU \"Manual\"");
-                SetAndQuery(scpi,
+                scpi.SetAndQuery(
                     (":CUST:FFT:LENG", "256", "256"),
                     (":CUST:GUAR:INT", "0.125", "0.125"),
                     (":CUST:QAM:IDEN", "1,2,3", "1,2,3"),
@@ -154,7 +144,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"RFID\"");
-                SetAndQuery(scpi,
+                scpi.SetAndQuery(
                     (":RFID:DIR", "\"Return\"", "\"Return\""),
                     (":RFID:FWD:COD", "\"Manchester\"", "\"Manchester\""),
                     (":RFID:FWD:BITR", "80e3", "80000"),
@@ -173,7 +163,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"MBOF\"");
-                SetAndQuery(scpi,
+                scpi.SetAndQuery(
                     (":MBOF:BAND", "\"BandGroup3\"", "\"BandGroup3\""),
                     (":MBOF:DAT", "\"Rate200\"", "\"Rate200\""),
                     (":MBOF:PRE", "\"Burst\"", "\"Burst\""),

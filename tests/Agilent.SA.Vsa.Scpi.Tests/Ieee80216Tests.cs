@@ -10,19 +10,13 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"W16E\"");
-                scpi.Send(":W16E:BURSt:DLINk:DIUC7 \"qam16_34\"");
-                scpi.Send(":SENSe:W16E:BURS:ULIN:UIUC10 \"Qpsk34\"");
-                scpi.Send(":W16E:FORMat:BANDwidth 5e6");
-                scpi.Send(":W16E:TIME:RLENgth 33");
-                scpi.Send(":W16E:MIMO:ANTenna:OVERride ON");
-                scpi.Send(":W16E:ZONE:MAP:NAME \"map1.xml\"");
-                Assert.Equal("\"Qam16_34\"", scpi.Send(":W16E:BURS:DLIN:DIUC7?"));
-                Assert.Equal("\"Qpsk34\"", scpi.Send(":W16E:BURS:ULIN:UIUC10?"));
-                Assert.Equal("5000000", scpi.Send(":W16E:BAND?"));
-                Assert.Equal("33", scpi.Send(":W16E:TIME:RLEN?"));
-                Assert.Equal("1", scpi.Send(":W16E:MIMO:ANT:OVER?"));
-                Assert.Equal("\"map1.xml\"", scpi.Send(":W16E:ZONE:MAP:NAME?"));
-                Assert.Empty(scpi.Errors());
+                scpi.SetAndQuery(
+                    (":W16E:BURSt:DLINk:DIUC7", "\"qam16_34\"", "\"Qam16_34\""),
+                    (":SENSe:W16E:BURS:ULIN:UIUC10", "\"Qpsk34\"", "\"Qpsk34\""),
+                    (":W16E:FORMat:BANDwidth", "5e6", "5000000"),
+                    (":W16E:TIME:RLENgth", "33", "33"),
+                    (":W16E:MIMO:ANTenna:OVERride", "ON", "1"),
+                    (":W16E:ZONE:MAP:NAME", "\"map1.xml\"", "\"map1.xml\""));
 
                 scpi.Send(":W16E:PRESet \"Bw5MHz\"");
                 Assert.Equal("10000000", scpi.Send(":W16E:BAND?"));
@@ -37,17 +31,12 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"W16D\"");
-                scpi.Send(":W16D:SCARrier:MODulation:TYPE \"Manual\"");
-                scpi.Send(":W16D:ADVanced:SCARrier:TYPE \"single\"");
-                scpi.Send(":W16D:ADV:SCAR:NUMBer -12");
-                scpi.Send(":W16D:GUARd 0.0625");
-                scpi.Send(":W16D:ADV:TRCK:PHASe ON");
-                Assert.Equal("\"Manual\"", scpi.Send(":W16D:SCAR:MOD:TYPE?"));
-                Assert.Equal("\"Single\"", scpi.Send(":W16D:ADV:SCAR:TYPE?"));
-                Assert.Equal("-12", scpi.Send(":W16D:ADV:SCAR:NUMB?"));
-                Assert.Equal("0.0625", scpi.Send(":W16D:GUAR?"));
-                Assert.Equal("1", scpi.Send(":W16D:ADV:TRCK:PHAS?"));
-                Assert.Empty(scpi.Errors());
+                scpi.SetAndQuery(
+                    (":W16D:SCARrier:MODulation:TYPE", "\"Manual\"", "\"Manual\""),
+                    (":W16D:ADVanced:SCARrier:TYPE", "\"single\"", "\"Single\""),
+                    (":W16D:ADV:SCAR:NUMBer", "-12", "-12"),
+                    (":W16D:GUARd", "0.0625", "0.0625"),
+                    (":W16D:ADV:TRCK:PHASe", "ON", "1"));
 
                 scpi.Send(":W16D:PRESet \"ieee2009\"");
                 Assert.Equal("\"Ieee2009\"", scpi.Send(":W16D:STANdard?"));

@@ -75,14 +75,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         {
             using (var scpi = new ScpiSession())
             {
-                scpi.Send(":INPut:DIGital:SRATe 20e6");
-                scpi.Send(":INP:DIG:DATA:PART mp");
-                scpi.Send(":INP:DIG:DATA:BUS2:CHAN2 \"bus b\"");
-                scpi.Send(":INP:DIG:DATA:SCAL2:CHAN2 0.25");
-                Assert.Equal("20000000", scpi.Send(":INP:DIG:FREQ:SRAT?"));
-                Assert.Equal("MP", scpi.Send(":INP:DIG:DATA:PART?"));
-                Assert.Equal("\"bus b\"", scpi.Send(":INP:DIG:DATA:BUS2:CHAN2?"));
-                Assert.Equal("0.25", scpi.Send(":INP:DIG:DATA:SCAL2:CHAN2?"));
+                scpi.SetAndQuery(
+                    (":INPut:DIGital:SRATe", "20e6", "20000000"),
+                    (":INP:DIG:DATA:PART", "mp", "MP"),
+                    (":INP:DIG:DATA:BUS2:CHAN2", "\"bus b\"", "\"bus b\""),
+                    (":INP:DIG:DATA:SCAL2:CHAN2", "0.25", "0.25"));
 
                 scpi.Send(":INPut:CHANnel:CONFigure IQ");
                 Assert.Equal("\"IQ_1_2\"", scpi.Send(":INP:CHAN:CONF:CUST?"));
@@ -123,23 +120,58 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         }
 
         [Fact]
+        public void InputExtensionParameterSet()
+        {
+            using (var scpi = new ScpiSession())
+            {
+                scpi.Send(":INPut:EXTension:PARameters:SET \"Span\",\"2000000\"");
+                scpi.Send(":INP:EXT:PAR:SET \"CenterFrequency\",2.5e9");
+                Assert.Equal("2000000", scpi.Send(":INP:EXT:PAR:GET? \"Span\""));
+                Assert.Equal("2500000000", scpi.Send(":INP:EXT:PAR:GET? \"CenterFrequency\""));
+                Assert.Empty(scpi.Errors());
+                scpi.Send(":INP:EXT:PAR:SET \"Nope\",1");
+                scpi.Send(":INP:EXT:PAR:SET Span,1");
+                Assert.Equal(new[]
+                {
+                    "+100,\"Failed to set input extension parameter: No input extension parameter named Nope\"",
+                    "+100,\"Failed to set input extension parameter: Parameter name must be enclosed in double quotes\"",
+                }, scpi.Errors());
+            }
+        }
+
+        [Fact]
+        public void InputTrigger()
+        {
+            using (var scpi = new ScpiSession())
+            {
+                scpi.SetAndQuery(
+                    (":INPut:TRIGger:STYLe", "\"Video\"", "\"Video\""),
+                    (":INPut:TRIGger:LEVel", "0.25", "0.25"),
+                    (":INPut:TRIGger:SLOPe", "\"Negative\"", "\"Negative\""),
+                    (":INPut:TRIGger:DELay", "1e-6", "1E-06"),
+                    (":INPut:TRIGger:HOLDoff", "2e-3", "0.002"),
+                    (":INPut:TRIGger:HOLDoff:STYLe", "\"Positive\"", "\"Positive\""),
+                    (":INPut:TRIGger:CHANnel", "2", "2"),
+                    (":INPut:TRIGger:PERiodic:PERiod", "0.01", "0.01"),
+                    (":INPut:TRIGger:PERiodic:SYNC:SOURce", "\"External\"", "\"External\""));
+                // The recording's trigger is its own.
+                Assert.Equal("\"Immediate\"", scpi.Send(":INP:REC:TRIG:STYL?"));
+                Assert.Empty(scpi.Errors());
+            }
+        }
+
+        [Fact]
         public void TimeAndAveraging()
         {
             using (var scpi = new ScpiSession())
             {
-                scpi.Send(":SENSe:TIME:LENGth 2e-3");
-                scpi.Send(":TIME:GATE ON");
-                scpi.Send(":TIME:GATE:DEL 1e-6");
-                scpi.Send(":AVERage:COUNt 25");
-                scpi.Send(":AVER:STYL \"rms\"");
-                scpi.Send(":AVER:URAT 5");
-                Assert.Equal("0.002", scpi.Send(":TIME:LENG?"));
-                Assert.Equal("1", scpi.Send(":TIME:GATE?"));
-                Assert.Equal("1E-06", scpi.Send(":TIME:GATE:DEL?"));
-                Assert.Equal("25", scpi.Send(":AVER:COUN?"));
-                Assert.Equal("\"Rms\"", scpi.Send(":AVER:STYL?"));
-                Assert.Equal("5", scpi.Send(":AVER:URAT?"));
-                Assert.Empty(scpi.Errors());
+                scpi.SetAndQuery(
+                    (":SENSe:TIME:LENGth", "2e-3", "0.002"),
+                    (":TIME:GATE", "ON", "1"),
+                    (":TIME:GATE:DEL", "1e-6", "1E-06"),
+                    (":AVERage:COUNt", "25", "25"),
+                    (":AVER:STYL", "\"rms\"", "\"Rms\""),
+                    (":AVER:URAT", "5", "5"));
             }
         }
 
@@ -189,6 +221,51 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         }
 
         [Fact]
+        public void RecordingRoundTrip()
+        {
+            using (var scpi = new ScpiSession())
+            {
+                scpi.SetAndQuery((":INPut:RECording:TRIGger:STYLe", "\"Video\"", "\"Video\""), (":INPut:RECording:TRIGger:LEVel", "0.5", "0.5"));
+                Assert.Equal("0", scpi.Send(":INITiate:RECording:WAIT? 100"));
+                Assert.Equal(new[] { "+100,\"Timeout: No recording was made within 100 ms\"" }, scpi.Errors());
+                scpi.Send(":INITiate:RECording");
+                Assert.Equal("1", scpi.Send(":INITiate:RECording:WAIT? 100"));
+                scpi.Send(":INITiate:RECording:ABORt");
+                Assert.Equal("0", scpi.Send(":INIT:REC:WAIT? 100"));
+            }
+        }
+
+        [Fact]
+        public void AcquisitionControl()
+        {
+            using (var scpi = new ScpiSession())
+            {
+                Measurement measurement = ScpiSession.Running().Measurements[0];
+                scpi.Send(":INITiate:CONTinuous OFF");
+                Assert.Equal("0", scpi.Send(":INIT:CONT?"));
+                scpi.Send(":INITiate:PAUSe");
+                Assert.True(measurement.IsPaused);
+                scpi.Send(":INITiate:RESume");
+                Assert.False(measurement.IsPaused);
+                scpi.Send(":INITiate:ABORt");
+                Assert.True(measurement.IsPaused);
+                scpi.Send(":INITiate");
+                Assert.False(measurement.IsPaused);
+                scpi.Send(":INITiate:PAUSe");
+                scpi.Send(":INITiate:RESTart");
+                Assert.False(measurement.IsPaused);
+                // Continuous sweep resumes a paused measurement.
+                scpi.Send(":INITiate:PAUSe");
+                scpi.Send(":INITiate:CONTinuous ON");
+                Assert.Equal("1", scpi.Send(":INIT:CONT?"));
+                Assert.False(measurement.IsPaused);
+                scpi.Send(":INITiate:SANalyzer:DISConnect");
+                Assert.False(measurement.SelectedAnalyzer.IsConnected);
+                Assert.Empty(scpi.Errors());
+            }
+        }
+
+        [Fact]
         public void TitleMustBeQuoted()
         {
             using (var scpi = new ScpiSession())
@@ -208,14 +285,8 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":ADEMod:STYLe FM");
                 Assert.StartsWith("+100,\"Measurement mode is not AnalogDemod", scpi.Errors().Single());
                 scpi.Send(":MEASure:CONFigure \"ADEM\"");
-                scpi.Send(":SENSe:ADEMod:STYLe FM");
-                scpi.Send(":ADEM2:AMUN \"linear\"");
-                scpi.Send(":ADEM:AUTO:FREQ OFF");
-                Assert.Equal("FM", scpi.Send(":ADEM:STYL?"));
-                Assert.Equal("\"Linear\"", scpi.Send(":ADEM2:AMUN?"));
+                scpi.SetAndQuery((":SENSe:ADEMod:STYLe", "FM", "FM"), (":ADEM2:AMUN", "\"linear\"", "\"Linear\""), (":ADEM:AUTO:FREQ", "OFF", "0"));
                 Assert.Equal("\"Percent\"", scpi.Send(":ADEM1:AMUN?"));
-                Assert.Equal("0", scpi.Send(":ADEM:AUTO:FREQ?"));
-                Assert.Empty(scpi.Errors());
                 scpi.Send(":ADEM:STYL XM");
                 Assert.Equal(new[] { "+140,\"Invalid demod type: XM\"" }, scpi.Errors());
             }

@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using Xunit;
 
@@ -20,26 +19,21 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         {
             using (var scpi = LteWithTwoUsers())
             {
+                var settings = new[] { (":INCLude", "OFF", "0"), (":SYNC:AUTO", "OFF", "0"), (":SYNC:SLOT", "3", "3"),
+                    (":COUPling:RB:STARt", "OFF", "0"), (":COUPling:MODulation", "OFF", "0"), (":COUPling:DMRS:POWer:BOOSt", "OFF", "0"),
+                    (":RB:STARt", "4", "4"), (":RB:END", "9", "9"), (":SLOT:STARt", "2", "2"), (":SLOT:END", "7", "7"),
+                    (":MODulation", "\"qam64\"", "\"Qam64\""), (":POWer:BOOSt", "1.5", "1.5"), (":DMRS:POWer:BOOSt", "-2.25", "-2.25"),
+                    (":NAME", "\"ctl\"", "\"ctl\"") };
                 foreach (string channel in new[] { "PUSCh", "PUCCh", "SRS", "PRACh" })
                 {
-                    string user2 = ":LTE:PROF:ULIN:USER2:" + channel;
-                    foreach (string setting in new[] { ":INCLude OFF", ":SYNC:AUTO OFF", ":SYNC:SLOT 3", ":COUPling:RB:STARt OFF",
-                        ":COUPling:MODulation OFF", ":COUPling:DMRS:POWer:BOOSt OFF", ":RB:STARt 4", ":RB:END 9", ":SLOT:STARt 2",
-                        ":SLOT:END 7", ":MODulation \"qam64\"", ":POWer:BOOSt 1.5", ":DMRS:POWer:BOOSt -2.25", ":NAME \"ctl\"" })
-                        scpi.Send(user2 + setting);
-                    Assert.Equal(new[] { "0", "0", "3", "0", "0", "0", "4", "9", "2", "7", "\"Qam64\"", "1.5", "-2.25", "\"ctl\"" },
-                        new[] { ":INCL?", ":SYNC:AUTO?", ":SYNC:SLOT?", ":COUP:RB:STAR?", ":COUP:MOD?", ":COUP:DMRS:POW:BOOS?", ":RB:STAR?",
-                            ":RB:END?", ":SLOT:STAR?", ":SLOT:END?", ":MOD?", ":POW:BOOS?", ":DMRS:POW:BOOS?", ":NAME?" }
-                            .Select(query => scpi.Send(user2 + query)));
+                    scpi.SetAndQuery(settings.Select(s => (":LTE:PROF:ULIN:USER2:" + channel + s.Item1, s.Item2, s.Item3)).ToArray());
                     string user1 = ":LTE:PROF:ULIN:USER1:" + channel;
                     Assert.Equal(new[] { "1", "1", "\"Qpsk\"", "0", "\"" + channel.ToUpperInvariant() + "\"" },
                         new[] { ":INCL?", ":SYNC:AUTO?", ":MOD?", ":POW:BOOS?", ":NAME?" }.Select(query => scpi.Send(user1 + query)));
                 }
-                scpi.Send(":LTE:PROF:ULIN:USER2:INCLude OFF");
-                scpi.Send(":LTE:PROF:ULIN:USER2:CELL:ID 7");
-                scpi.Send(":LTE:PROF:ULIN:USER2:RNTI 100");
-                Assert.Equal(new[] { "0", "7", "100", "1", "0" }, new[] { ":USER2:INCL?", ":USER2:CELL:ID?", ":USER2:RNTI?", ":USER1:INCL?", ":USER1:RNTI?" }
-                    .Select(query => scpi.Send(":LTE:PROF:ULIN" + query)));
+                scpi.SetAndQuery((":LTE:PROF:ULIN:USER2:INCLude", "OFF", "0"), (":LTE:PROF:ULIN:USER2:CELL:ID", "7", "7"),
+                    (":LTE:PROF:ULIN:USER2:RNTI", "100", "100"));
+                Assert.Equal(new[] { "1", "0" }, new[] { ":USER1:INCL?", ":USER1:RNTI?" }.Select(query => scpi.Send(":LTE:PROF:ULIN" + query)));
                 Assert.Empty(scpi.Errors());
             }
         }

@@ -7,11 +7,6 @@ namespace Agilent.SA.Vsa.Scpi.Tests
 {
     public class MarkerLimitDisplayFileTests
     {
-        private static Measurement Meas()
-        {
-            return ApplicationFactory.Create(false, null, null, -1, 0, CreateOptions.None, null).Measurements[0];
-        }
-
         [Fact]
         public void MarkersSearchReadOutAndFormat()
         {
@@ -31,11 +26,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("1", scpi.Send(":TRAC1:MARK2:REFerence?"));
                 Assert.Equal("1000000000", scpi.Send(":TRAC1:MARK:OBW:CENTroid?"));
                 // The last trace takes the collection-wide settings too.
-                scpi.Send(":TRAC4:MARK:POLar:FORMat \"RealImaginary\"");
-                scpi.Send(":TRAC4:MARK:CONSolidate ON");
-                Assert.Equal("\"RealImaginary\"", scpi.Send(":TRAC4:MARK:POLar:FORMat?"));
-                Assert.Equal("1", scpi.Send(":TRAC4:MARK:CONSolidate?"));
-                Assert.Empty(scpi.Errors());
+                scpi.SetAndQuery((":TRAC4:MARK:POLar:FORMat", "\"RealImaginary\"", "\"RealImaginary\""), (":TRAC4:MARK:CONSolidate", "ON", "1"));
             }
         }
 
@@ -77,7 +68,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("1", scpi.Send(":TRACe1:LIMit:COUNt?"));
                 Assert.Equal("\"PASS\"", scpi.Send(":TRACe1:LIMit:RESult?"));
                 // The tone moves off the limit line's own tone.
-                Meas().Frequency.Center = 1.001e9;
+                scpi.Send(":FREQuency:CENTer 1.001e9");
                 Assert.Equal("\"FAIL\"", scpi.Send(":TRACe1:LIMit:RESult?"));
                 Assert.Equal("1001000000", scpi.Send(":TRACe1:LIMit:RESult:X?"));
                 Assert.Equal("-10", scpi.Send(":TRACe1:LIMit:RESult:Y?"));
@@ -104,19 +95,14 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":TRACe:ADD");
                 Assert.Equal("5", scpi.Send(":TRACe:COUNt?"));
                 Assert.Equal("\"No Data\"", scpi.Send(":TRACe5:DATA:NAME?"));
-                scpi.Send(":TRACe5:DATA:NAME \"Reg1\"");
-                scpi.Send(":TRACe5:VISible OFF");
-                scpi.Send(":TRACe1:SPECtrogram:STYLe SPEC");
-                scpi.Send(":TRACe1:SPECtrogram:THReshold 12.5");
-                scpi.Send(":TRACe1:DEMod:TABLe:FORMat \"hexadecimal\"");
-                scpi.Send(":TRACe1:DEMod:EYE:LENGth 4");
-                Assert.Equal("\"Reg1\"", scpi.Send(":TRACe5:DATA:NAME?"));
+                scpi.SetAndQuery(
+                    (":TRACe5:DATA:NAME", "\"Reg1\"", "\"Reg1\""),
+                    (":TRACe5:VISible", "OFF", "0"),
+                    (":TRACe1:SPECtrogram:STYLe", "SPEC", "SPEC"),
+                    (":TRACe1:SPECtrogram:THReshold", "12.5", "12.5"),
+                    (":TRACe1:DEMod:TABLe:FORMat", "\"hexadecimal\"", "\"Hexadecimal\""),
+                    (":TRACe1:DEMod:EYE:LENGth", "4", "4"));
                 Assert.Contains("\"Reg1\"", scpi.Send(":TRACe:DATA:NAME:LIST?").Split(','));
-                Assert.Equal("0", scpi.Send(":TRACe5:VISible?"));
-                Assert.Equal("SPEC", scpi.Send(":TRACe1:SPECtrogram:STYLe?"));
-                Assert.Equal("12.5", scpi.Send(":TRACe1:SPECtrogram:THReshold?"));
-                Assert.Equal("\"Hexadecimal\"", scpi.Send(":TRACe1:DEMod:TABLe:FORMat?"));
-                Assert.Equal("4", scpi.Send(":TRACe1:DEMod:EYE:LENGth?"));
                 Assert.Equal("0", scpi.Send(":TRACe1:DATA:TABLe:COUNt?"));
                 scpi.Send(":TRACe:REMove");
                 Assert.Equal("4", scpi.Send(":TRACe:COUNt?"));
@@ -155,7 +141,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MMEMory:STORe \"" + folder.File("setup.txt") + "\"");
-                Meas().Frequency.Center = 2e9;
+                scpi.Send(":FREQuency:CENTer 2e9");
                 scpi.Send(":MMEMory:LOAD \"" + folder.File("setup.txt") + "\"");
                 Assert.Equal("995000000", scpi.Send(":TRACe1:X:STARt?"));
 
@@ -173,7 +159,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("4", scpi.Send(":TRACe:COUNt?"));
                 Assert.Equal("0", scpi.Send(":TRACe2:VISible?"));
 
-                Meas().Frequency.Center = 2e9;
+                scpi.Send(":FREQuency:CENTer 2e9");
                 scpi.Send(":MMEMory:STORe:RECording \"" + folder.File("rec.txt") + "\",\"TXT\",1,1,0");
                 scpi.Send(":MMEMory:LOAD:RECording \"" + folder.File("rec.txt") + "\",\"TXT\"");
                 Assert.Equal("2000000000", scpi.Send(":INPut:RECording:PLAY:CENTer?"));
@@ -220,17 +206,11 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         {
             using (var scpi = new ScpiSession())
             {
-                scpi.Send(":TIME:GATE:DELay:CHANnel2 1.5e-6");
-                scpi.Send(":INPut:RECording:TRIGger:DELay 2e-3");
-                Assert.Equal("1.5E-06", scpi.Send(":TIME:GATE:DELay:CHANnel2?"));
+                scpi.SetAndQuery((":TIME:GATE:DELay:CHANnel2", "1.5e-6", "1.5E-06"), (":INPut:RECording:TRIGger:DELay", "2e-3", "0.002"));
                 Assert.Equal("0", scpi.Send(":TIME:GATE:DELay:CHANnel1?"));
-                Assert.Equal("0.002", scpi.Send(":INPut:RECording:TRIGger:DELay?"));
 
                 scpi.Send(":MEASure:CONFigure \"DDEMod\"");
-                scpi.Send(":DDEMod:FILTer:REGister \"Reg3\"");
-                scpi.Send(":DDEMod:FILTer:REFerence:REGister \"Reg4\"");
-                Assert.Equal("\"Reg3\"", scpi.Send(":DDEMod:FILTer:REGister?"));
-                Assert.Equal("\"Reg4\"", scpi.Send(":DDEMod:FILTer:REFerence:REGister?"));
+                scpi.SetAndQuery((":DDEMod:FILTer:REGister", "\"Reg3\"", "\"Reg3\""), (":DDEMod:FILTer:REFerence:REGister", "\"Reg4\"", "\"Reg4\""));
 
                 scpi.Send(":MEASure:CONFigure \"W11N\"");
                 scpi.Send(":W11N:CHANnel:ENABle 1,0,1,1");
@@ -238,10 +218,9 @@ namespace Agilent.SA.Vsa.Scpi.Tests
 
                 scpi.Send(":MEASure:CONFigure \"RFID\"");
                 scpi.Send(":RFID:PRESet \"iso18000\",160e3,OFF");
-                var rfid = Meas().GetMeasurementExtension<Agilent.SA.Vsa.Rfid.MeasurementExtension>();
-                Assert.Equal(Agilent.SA.Vsa.Rfid.Standard.Iso18000, rfid.Standard);
-                Assert.Equal(160e3, rfid.ReturnBitRate);
-                Assert.False(rfid.IsReturnLinkPassive);
+                Assert.Equal("\"Iso18000\"", scpi.Send(":RFID:STANdard?"));
+                Assert.Equal("160000", scpi.Send(":RFID:RET:BITRate?"));
+                Assert.Equal("0", scpi.Send(":RFID:RET:PASSive?"));
                 Assert.Empty(scpi.Errors());
             }
         }
@@ -263,7 +242,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":RFID:PRESet 1");
                 scpi.Send(":RFID:PRESet \"Bad\"");
                 scpi.Send(":RFID:PRESet 1,2,3,4");
-                Assert.Equal(Agilent.SA.Vsa.Rfid.Standard.Iso18000, Meas().GetMeasurementExtension<Agilent.SA.Vsa.Rfid.MeasurementExtension>().Standard);
+                Assert.Equal("\"Iso18000\"", scpi.Send(":RFID:STANdard?"));
                 Assert.Equal(new[]
                 {
                     "+100,\"Failed to get property: Index was out of range. Must be non-negative and less than the size of the collection. (Parameter 'index')\"",

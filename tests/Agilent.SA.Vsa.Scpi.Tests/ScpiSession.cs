@@ -41,6 +41,16 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             return _Dispatcher.Execute(line);
         }
 
+        /// <summary>Sends each setting, then checks that each query answers the reply given and that no error was queued.</summary>
+        public void SetAndQuery(params (string Header, string Value, string Reply)[] settings)
+        {
+            foreach (var setting in settings)
+                Send(setting.Header + " " + setting.Value);
+            foreach (var setting in settings)
+                Assert.Equal(setting.Reply, Send(setting.Header + "?"));
+            Assert.Empty(Errors());
+        }
+
         /// <summary>Empties the error queue, oldest first.</summary>
         public List<string> Errors()
         {
@@ -51,10 +61,16 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             return errors;
         }
 
+        /// <summary>The running application, as the plug-in reaches it.</summary>
+        public static Application Running()
+        {
+            return ApplicationFactory.Create(false, null, null, -1, 0, CreateOptions.None, null);
+        }
+
         public void Dispose()
         {
             while (ApplicationFactory.GetRunningInstances().Length > 0)
-                ApplicationFactory.Create(false, null, null, -1, 0, CreateOptions.None, null).Dispose();
+                Running().Dispose();
         }
     }
 }

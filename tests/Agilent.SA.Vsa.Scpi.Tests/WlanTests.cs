@@ -10,20 +10,14 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"W11A\"");
-                scpi.Send(":SENSe:W11A:ADVanced:SYNC:REFerence \"shorttraining\"");
-                scpi.Send(":W11A:ADV:NORM OFF");
-                scpi.Send(":W11A:ADV:TRCK:TIM ON");
-                scpi.Send(":W11A:TIME:INT 40");
-                scpi.Send(":W11A:TIME:RLEN:SEL \"Manual\"");
-                scpi.Send(":W11A:STAN \"Ieee80211p\"");
-                scpi.Send(":W11A:ADV:SYMB:TIM 0.125");
-                Assert.Equal("\"ShortTraining\"", scpi.Send(":W11A:ADV:SYNC:REF?"));
-                Assert.Equal("0", scpi.Send(":W11A:ADV:NORM?"));
-                Assert.Equal("1", scpi.Send(":W11A:ADV:TRCK:TIM?"));
-                Assert.Equal("40", scpi.Send(":W11A:TIME:INT?"));
-                Assert.Equal("\"Manual\"", scpi.Send(":W11A:TIME:RLEN:SEL?"));
-                Assert.Equal("\"Ieee80211p\"", scpi.Send(":W11A:STAN?"));
-                Assert.Equal("0.125", scpi.Send(":W11A:ADV:SYMB:TIM?"));
+                scpi.SetAndQuery(
+                    (":SENSe:W11A:ADVanced:SYNC:REFerence", "\"shorttraining\"", "\"ShortTraining\""),
+                    (":W11A:ADV:NORM", "OFF", "0"),
+                    (":W11A:ADV:TRCK:TIM", "ON", "1"),
+                    (":W11A:TIME:INT", "40", "40"),
+                    (":W11A:TIME:RLEN:SEL", "\"Manual\"", "\"Manual\""),
+                    (":W11A:STAN", "\"Ieee80211p\"", "\"Ieee80211p\""),
+                    (":W11A:ADV:SYMB:TIM", "0.125", "0.125"));
                 scpi.Send(":W11A:PRES \"Ieee80211g\"");
                 Assert.Equal("\"Ieee80211g\"", scpi.Send(":W11A:STAN?"));
                 Assert.Equal("1", scpi.Send(":W11A:ADV:NORM?"));
@@ -38,26 +32,17 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"W11B\"");
-                scpi.Send(":W11B:ADV:EQU ON");
-                scpi.Send(":W11B:ADV:EQU:FILT 11");
-                scpi.Send(":W11B:FILT:ALPH 0.3");
-                scpi.Send(":W11B:ADV:MIRR ON");
-                scpi.Send(":W11B:ADV:NORM OFF");
-                scpi.Send(":W11B:ADV:TRCK:PHAS OFF");
-                scpi.Send(":W11B:TIME:INT 500");
-                scpi.Send(":W11B:TIME:OFFS 20");
-                scpi.Send(":W11B:MOD \"Dqpsk\"");
-                scpi.Send(":W11B:FORM:MOD:SEL \"Manual\"");
-                Assert.Equal("1", scpi.Send(":W11B:ADV:EQU?"));
-                Assert.Equal("11", scpi.Send(":W11B:ADV:EQU:FILT:LENG?"));
-                Assert.Equal("0.3", scpi.Send(":W11B:FILT:ALPH?"));
-                Assert.Equal("1", scpi.Send(":W11B:ADV:MIRR:FREQ?"));
-                Assert.Equal("0", scpi.Send(":W11B:ADV:NORM?"));
-                Assert.Equal("0", scpi.Send(":W11B:ADV:TRCK:PHAS?"));
-                Assert.Equal("500", scpi.Send(":W11B:TIME:INT?"));
-                Assert.Equal("20", scpi.Send(":W11B:TIME:OFFS?"));
-                Assert.Equal("\"Dqpsk\"", scpi.Send(":SENS:W11B:FORM:MOD?"));
-                Assert.Equal("\"Manual\"", scpi.Send(":W11B:MOD:SEL?"));
+                scpi.SetAndQuery(
+                    (":W11B:ADV:EQU", "ON", "1"),
+                    (":W11B:ADV:EQU:FILT", "11", "11"),
+                    (":W11B:FILT:ALPH", "0.3", "0.3"),
+                    (":W11B:ADV:MIRR", "ON", "1"),
+                    (":W11B:ADV:NORM", "OFF", "0"),
+                    (":W11B:ADV:TRCK:PHAS", "OFF", "0"),
+                    (":W11B:TIME:INT", "500", "500"),
+                    (":W11B:TIME:OFFS", "20", "20"),
+                    (":W11B:MOD", "\"Dqpsk\"", "\"Dqpsk\""),
+                    (":W11B:FORM:MOD:SEL", "\"Manual\"", "\"Manual\""));
                 scpi.Send(":W11B:PRES");
                 Assert.Equal("0", scpi.Send(":W11B:ADV:EQU?"));
                 Assert.Equal("\"Cck\"", scpi.Send(":W11B:MOD?"));
@@ -72,18 +57,13 @@ namespace Agilent.SA.Vsa.Scpi.Tests
             using (var scpi = new ScpiSession())
             {
                 scpi.Send(":MEASure:CONFigure \"W11N\"");
-                scpi.Send(":W11N:STAN \"Ieee80211n40MHz\"");
-                scpi.Send(":W11N:STR 2");
-                scpi.Send(":W11N:ADV:FFTL \"Fft128\"");
-                scpi.Send(":W11N:GUAR 0.125");
-                scpi.Send(":W11N:ADV:IQM ON");
-                scpi.Send(":W11N:ADV:DISP:SYNC:PERC ON");
-                Assert.Equal("\"Ieee80211n40MHz\"", scpi.Send(":W11N:STAN?"));
-                Assert.Equal("2", scpi.Send(":W11N:FORM:STR?"));
-                Assert.Equal("\"Fft128\"", scpi.Send(":W11N:ADV:FFTL?"));
-                Assert.Equal("0.125", scpi.Send(":W11N:GUAR:INT?"));
-                Assert.Equal("1", scpi.Send(":W11N:ADV:IQM:COMP?"));
-                Assert.Equal("1", scpi.Send(":W11N:ADV:DISP:SYNC:PERC?"));
+                scpi.SetAndQuery(
+                    (":W11N:STAN", "\"Ieee80211n40MHz\"", "\"Ieee80211n40MHz\""),
+                    (":W11N:STR", "2", "2"),
+                    (":W11N:ADV:FFTL", "\"Fft128\"", "\"Fft128\""),
+                    (":W11N:GUAR", "0.125", "0.125"),
+                    (":W11N:ADV:IQM", "ON", "1"),
+                    (":W11N:ADV:DISP:SYNC:PERC", "ON", "1"));
                 scpi.Send(":W11N:PRES \"Ieee80211n20MHz\"");
                 Assert.Equal("\"Ieee80211n20MHz\"", scpi.Send(":W11N:STAN?"));
                 Assert.Equal("1", scpi.Send(":W11N:STR?"));
