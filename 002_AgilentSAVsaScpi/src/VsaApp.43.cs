@@ -687,7 +687,7 @@ namespace Agilent.SA.Vsa.Scpi
 
         }
 
-        [Intercept("[:SENSe]:LTE:PROFile:DLINk:FRAMe:INDex?")]
+        [Intercept("[:SENSe]:LTE:PROFile:DLINk:USER:FRAMe:INDex?")]
         [RelatedCommand("Agilent.SA.Vsa.Lte.Interfaces.AllocationBase.FrameIndex", "-")]
         [return: ArgDetail("Agilent.SA.Vsa.Lte.FrameNumberType, Agilent.SA.Vsa.Lte.Interfaces")]
         public string _SENSe_LTE_PROFile_DLINk_USER_FrameIndexQuery(string fullText, int userIndex)

@@ -86,6 +86,8 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.SetAndQuery(
                     (":LTE:PROF:DLIN:USER2:MODulation", "\"Qam64\"", "\"Qam64\""),
                     (":LTE:PROF:DLIN:USER2:POWer:BOOSt", "3.5", "3.5"),
+                    (":LTE:PROF:DLIN:USER1:FRAMe:INDex", "\"Frame1\"", "\"Frame1\""),
+                    (":LTE:PROF:DLIN:USER2:FRAMe:INDex", "\"Frame2\"", "\"Frame2\""),
                     (":LTE:PROF:DLIN:USER2:ALL1:RB:STARt", "2", "2"),
                     (":LTE:PROF:DLIN:USER2:ALL1:RB:END", "12", "12"),
                     (":LTE:PROF:DLIN:USER2:ALL1:SLOT:STARt", "1", "1"),
