@@ -1,6 +1,7 @@
 // The host's part for the SCPI plug-in: options from key=value arguments, SCPI lines from standard input, one reply line per query.
 using System;
 using System.Collections.Generic;
+using System.Text;
 using Agilent.Interceptor.Framework;
 using Agilent.SA.Vsa.Scpi;
 
@@ -21,12 +22,14 @@ namespace VsaScpiHost
             behavior.InitializeOptions(options);
             behavior.SessionOpen(new VisaDevicePipeline("stdin"));
             var dispatcher = new Dispatcher(behavior);
+            // One byte a char, so a binary block's bytes reach standard output as they were made.
+            var output = Console.OpenStandardOutput();
             string line;
             while ((line = Console.ReadLine()) != null)
             {
                 string reply = dispatcher.Execute(line);
                 if (reply != null)
-                    Console.WriteLine(reply);
+                    output.Write(Encoding.Latin1.GetBytes(reply + Environment.NewLine));
             }
             behavior.SessionClose();
         }

@@ -190,9 +190,10 @@ namespace Agilent.Interceptor.Framework
                         return null;
                     args[p] = item;
                 }
-                else
-                    args[p] = parameter.HasDefaultValue ? parameter.DefaultValue
-                        : parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null;
+                else if (parameter.HasDefaultValue)
+                    args[p] = parameter.DefaultValue;
+                else if (parameter.ParameterType.IsValueType)
+                    return null; // a number, bool or enum the line doesn't give
             }
             // A method that takes argText reads any arguments left over itself.
             bool readsArgText = parameters.Any(pi => pi.Name.ToLowerInvariant() == "argtext");
@@ -255,9 +256,17 @@ namespace Agilent.Interceptor.Framework
                 }
                 return Enum.TryParse(type, text.Trim('"', '\''), true, out value);
             }
+            // A number may carry a unit word; its first letter counts as an SI prefix when it is one and more follows.
             double d;
+            Match unit = Regex.Match(text, @"^(.+?)\s*([A-Za-z]+)$");
             if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
-                return false;
+            {
+                if (!unit.Success || !double.TryParse(unit.Groups[1].Value, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
+                    return false;
+                int prefix = "pnumkMG".IndexOf(unit.Groups[2].Value[0]);
+                if (prefix >= 0 && unit.Groups[2].Length > 1)
+                    d *= new[] { 1e-12, 1e-9, 1e-6, 1e-3, 1e3, 1e6, 1e9 }[prefix];
+            }
             if (type == typeof(double))
             {
                 value = d;

@@ -53,9 +53,12 @@ namespace Agilent.SA.Vsa.Scpi.Tests
         {
             using (var scpi = new ScpiSession())
             {
-                scpi.Send(":INPut:ANALog:RANGe 0.5");
+                scpi.Send(":INPut:ANALog:RANGe 500 mV");
                 scpi.Send(":INP:ANAL:RANG:CHAN2 0.2");
                 Assert.Equal("0.5,0.2", scpi.Send(":INP:ANAL:RANG:LIST?"));
+                scpi.Send(":INPut:ANALog:RANGe -10 dBm");
+                Assert.Equal(new[] { "+161,\":INPut:ANALog:RANGe command only supports units: V, mV, uV, nV, pV\"" }, scpi.Errors());
+                Assert.Equal("0.5", scpi.Send(":INPut:ANALog:RANGe?"));
                 scpi.Send(":INP:ANAL:COUP AC");
                 scpi.Send(":INP:ANAL:COUP:CHAN2 DC");
                 Assert.Equal("AC,DC", scpi.Send(":INP:ANAL:COUP:LIST?"));

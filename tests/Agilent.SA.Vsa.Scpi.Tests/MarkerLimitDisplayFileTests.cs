@@ -237,7 +237,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":DDEMod:FILTer:REGister \"Nope\"");
                 scpi.Send(":DDEMod:FILTer:REGister Reg1");
                 scpi.Send(":MEASure:CONFigure \"W11N\"");
-                scpi.Send(":W11N:CHANnel:ENABle 1,0");
+                scpi.Send(":W11N:CHANnel:ENABle 1,0,1,1,0");
                 scpi.Send(":MEASure:CONFigure \"RFID\"");
                 scpi.Send(":RFID:PRESet 1");
                 scpi.Send(":RFID:PRESet \"Bad\"");
