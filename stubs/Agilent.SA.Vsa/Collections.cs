@@ -1,4 +1,4 @@
-// Stand-in for the analyzer application's remotable collections: lists whose indexers throw on a bad index.
+// Stand-in for the analyzer application's remotable collections: lists whose indexers give null for an index they don't hold.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace Agilent.SA.Vsa
 
         public int Count { get { return Items.Count; } }
 
-        public T this[int index] { get { return Items[index]; } }
+        public T this[int index] { get { return index >= 0 && index < Items.Count ? Items[index] : default(T); } }
 
         public IEnumerator<T> GetEnumerator() { return Items.GetEnumerator(); }
 

@@ -71,18 +71,35 @@ namespace Agilent.SA.Vsa
         public double Enhance { get; set; }
     }
 
-    /// <summary>A vector measurement's traces carry no summary table, so no summary name or index has a value.</summary>
+    /// <summary>A trace's summary table, computed from its data: the peak, the X where it is, and the mean.</summary>
     public partial class MeasurementData
     {
-        public string[] SummaryNames { get { return new string[0]; } }
-        public float Summary(string name) { throw NoSummary(name); }
-        public float Summary(int index) { throw NoSummary(index); }
-        public string SummaryUnit(string name) { throw NoSummary(name); }
-        public string SummaryUnit(int index) { throw NoSummary(index); }
+        private readonly string[] _Names;
+        private readonly float[] _Values;
+        private readonly string[] _Units;
 
-        private static Exception NoSummary(object item)
+        internal MeasurementData(Trace trace) : this(0)
         {
-            return new ArgumentException("The trace has no summary result " + item);
+            double[] x = trace.DoubleData(TraceDataSelect.XAxis, false), y = trace.DoubleData(TraceDataSelect.YAxis, false);
+            int peak = Array.IndexOf(y, y.Max());
+            _Names = new[] { "Peak", "Peak X", "Mean" };
+            _Values = new[] { (float)y[peak], (float)x[peak], (float)y.Average() };
+            _Units = new[] { trace.YUnit.ToString(), "Hz", trace.YUnit.ToString() };
+        }
+
+        public string[] SummaryNames { get { return _Names; } }
+        public float Summary(string name) { return _Values[Item(name)]; }
+        public float Summary(int index) { return _Values[Item(index)]; }
+        public string SummaryUnit(string name) { return _Units[Item(name)]; }
+        public string SummaryUnit(int index) { return _Units[Item(index)]; }
+
+        /// <summary>The table's row for a name or a zero-based index; throws for one the table doesn't hold.</summary>
+        private int Item(object item)
+        {
+            int index = item is string ? Array.IndexOf(_Names, item) : (int)item;
+            if (index < 0 || index >= _Names.Length)
+                throw new ArgumentException("The trace has no summary result " + item);
+            return index;
         }
     }
 }

@@ -89,7 +89,7 @@ namespace Agilent.SA.Vsa
         /// <summary>Acquisitions complete at once here, so the data is there as soon as the trace is.</summary>
         public bool IsDataValid { get { return true; } }
 
-        public MeasurementData MeasurementData { get { return new MeasurementData(0); } }
+        public MeasurementData MeasurementData { get { return new MeasurementData(this); } }
 
         /// <summary>
         /// X: the measurement's start to stop frequency over its points; Y: a noise floor with one tone at the

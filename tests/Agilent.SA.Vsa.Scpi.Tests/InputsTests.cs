@@ -66,10 +66,14 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("DIFF", scpi.Send(":INP:ANAL:CONN:CHAN2?"));
                 Assert.Empty(scpi.Errors());
                 scpi.Send(":INP:ANAL:RANG:CHAN3 1");
+                scpi.Send(":INP:ANAL:COUP:CHAN3 AC");
                 scpi.Send(":INP:ANAL:CONN SINGLE");
-                var errors = scpi.Errors();
-                Assert.StartsWith("+100,\"Index was out of range", errors[0]);
-                Assert.Equal("+100,\"Invalid analog connection value: single.  Valid values are SING or DIFF.\"", errors[1]);
+                Assert.Equal(new[]
+                {
+                    "+100,\"Object reference not set to an instance of an object.\"",
+                    "+162,\"Object reference not set to an instance of an object.\"",
+                    "+100,\"Invalid analog connection value: single.  Valid values are SING or DIFF.\"",
+                }, scpi.Errors());
             }
         }
 
@@ -198,7 +202,9 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("\"NoData\"", scpi.Send(":CORR2:FEQ:REG:VAL? 3"));
                 Assert.Empty(scpi.Errors());
                 scpi.Send(":CORR3:FEQ:ENAB ON");
-                Assert.StartsWith("+100,\"Index was out of range", scpi.Errors().Single());
+                scpi.Send(":CORR2:FEQ:REG:NSEL 9");
+                Assert.Equal("3", scpi.Send(":CORR2:FEQ:REG:NSEL?"));
+                Assert.Equal(new[] { "+100,\"Object reference not set to an instance of an object.\"", "+100,\"Value cannot be null. (Parameter 'value')\"" }, scpi.Errors());
             }
         }
 
@@ -291,7 +297,8 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.SetAndQuery((":SENSe:ADEMod:STYLe", "FM", "FM"), (":ADEM2:AMUN", "\"linear\"", "\"Linear\""), (":ADEM:AUTO:FREQ", "OFF", "0"));
                 Assert.Equal("\"Percent\"", scpi.Send(":ADEM1:AMUN?"));
                 scpi.Send(":ADEM:STYL XM");
-                Assert.Equal(new[] { "+140,\"Invalid demod type: XM\"" }, scpi.Errors());
+                scpi.Send(":ADEM3:STYL AM");
+                Assert.Equal(new[] { "+140,\"Invalid demod type: XM\"", "+140,\"Invalid Channel Index: 3\"" }, scpi.Errors());
             }
         }
     }

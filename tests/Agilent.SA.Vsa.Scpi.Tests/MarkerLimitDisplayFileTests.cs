@@ -82,7 +82,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 {
                     "+100,\"There is no limit result 1 (Parameter 'index')\"",
                     "-102,\"Surround argument in double quotes\"",
-                    "+100,\"Index was out of range. Must be non-negative and less than the size of the collection. (Parameter 'index')\"",
+                    "+100,\"Object reference not set to an instance of an object.\"",
                 }, scpi.Errors());
             }
         }
@@ -103,7 +103,14 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                     (":TRACe1:DEMod:TABLe:FORMat", "\"hexadecimal\"", "\"Hexadecimal\""),
                     (":TRACe1:DEMod:EYE:LENGth", "4", "4"));
                 Assert.Contains("\"Reg1\"", scpi.Send(":TRACe:DATA:NAME:LIST?").Split(','));
-                Assert.Equal("0", scpi.Send(":TRACe1:DATA:TABLe:COUNt?"));
+                // The summary table is computed from the trace's data, so the peak's X follows the center.
+                scpi.Send(":FREQ:CENT 2.4e9");
+                Assert.Equal("3", scpi.Send(":TRACe1:DATA:TABLe:COUNt?"));
+                Assert.Equal("\"Peak\",\"Peak X\",\"Mean\"", scpi.Send(":TRACe1:DATA:TABLe:NAME?"));
+                Assert.Equal("2.4E+09", scpi.Send(":TRACe1:DATA:TABLe? 2"));
+                Assert.Equal("\"Hz\"", scpi.Send(":TRACe1:DATA:TABLe:UNIT? 2"));
+                scpi.Send(":FREQ:CENT 2.41e9");
+                Assert.Equal("2.41E+09", scpi.Send(":TRACe1:DATA:TABLe? \"Peak X\""));
                 scpi.Send(":TRACe:REMove");
                 Assert.Equal("4", scpi.Send(":TRACe:COUNt?"));
                 Assert.Empty(scpi.Errors());
@@ -122,14 +129,14 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":TRACe1:DEMod:TABLe:FORMat 0");
                 scpi.Send(":TRACe1:DEMod:TABLe:FORMat \"Octal\"");
                 scpi.Send(":TRACe9:VISible ON");
-                scpi.Send(":TRACe1:DATA:TABLe? 1");
+                scpi.Send(":TRACe1:DATA:TABLe? 99");
                 Assert.Equal(new[]
                 {
                     "+140,\"Cannot remove the first two traces.\"",
                     "+200,\"Using ints for enum types is not supported.  0 = Binary\"",
                     "+140,\"Invalid value: \"Octal\"\"",
-                    "+100,\"Index was out of range. Must be non-negative and less than the size of the collection. (Parameter 'index')\"",
-                    "+100,\"The trace has no summary result 0\"",
+                    "+100,\"Object reference not set to an instance of an object.\"",
+                    "+100,\"The trace has no summary result 98\"",
                 }, scpi.Errors());
             }
         }
@@ -245,7 +252,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("\"Iso18000\"", scpi.Send(":RFID:STANdard?"));
                 Assert.Equal(new[]
                 {
-                    "+100,\"Failed to get property: Index was out of range. Must be non-negative and less than the size of the collection. (Parameter 'index')\"",
+                    "+100,\"Failed to get property: Object reference not set to an instance of an object.\"",
                     "+100,\"Measurement mode is not W11N.   The measurement extension Agilent.SA.Vsa.Wlan80211N.MeasurementExtension is not active; the measurement is Agilent.SA.Vsa.VectorMeasurement\"",
                     "+100,\"Failed to set property: Object reference not set to an instance of an object.\"",
                     "+140,\"Invalid register specified: Nope\"",
