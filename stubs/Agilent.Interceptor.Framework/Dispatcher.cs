@@ -258,9 +258,9 @@ namespace Agilent.Interceptor.Framework
             }
             // A number may carry a unit word; its first letter counts as an SI prefix when it is one and more follows.
             double d;
-            Match unit = Regex.Match(text, @"^(.+?)\s*([A-Za-z]+)$");
             if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
             {
+                Match unit = Regex.Match(text, @"^(.+?)\s*([A-Za-z]+)$");
                 if (!unit.Success || !double.TryParse(unit.Groups[1].Value, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
                     return false;
                 int prefix = "pnumkMG".IndexOf(unit.Groups[2].Value[0]);
