@@ -190,10 +190,9 @@ namespace Agilent.Interceptor.Framework
                         return null;
                     args[p] = item;
                 }
-                else if (parameter.HasDefaultValue)
-                    args[p] = parameter.DefaultValue;
-                else if (parameter.ParameterType.IsValueType)
-                    return null; // a number, bool or enum the line doesn't give
+                else
+                    args[p] = parameter.HasDefaultValue ? parameter.DefaultValue
+                        : parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null;
             }
             // A method that takes argText reads any arguments left over itself.
             bool readsArgText = parameters.Any(pi => pi.Name.ToLowerInvariant() == "argtext");

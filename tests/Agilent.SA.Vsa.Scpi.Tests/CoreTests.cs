@@ -50,9 +50,6 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":BOGus:HEADer");
                 scpi.Send(":MEASure:CONFigure \"NOPE\"");
                 scpi.Send(":DISPlay:ENABle maybe");
-                scpi.Send(":FREQ:CENT 2.4e9");
-                scpi.Send(":FREQ:CENT");
-                Assert.Equal("2400000000", scpi.Send(":FREQ:CENT?"));
                 // A string argument may be left out: the handler is called and answers for itself.
                 scpi.Send(":MEASure:CONFigure");
                 Assert.Equal(new[]
@@ -60,7 +57,6 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                     "-113,\"Undefined header;:BOGus:HEADer\"",
                     "+140,\"Invalid measurement: \"NOPE\"\"",
                     "-113,\"Syntax Error;:DISPlay:ENABle\"",
-                    "-113,\"Syntax Error;:FREQ:CENT\"",
                     "+100,\"Failed to switch measurement: . Object reference not set to an instance of an object.\"",
                 }, scpi.Errors());
                 Assert.Equal("+0,\"No error\"", scpi.Send(":SYST:ERR?"));

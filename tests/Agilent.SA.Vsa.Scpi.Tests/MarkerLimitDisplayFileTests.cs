@@ -25,6 +25,8 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("\"Delta\"", scpi.Send(":TRAC1:MARK2:TYPE?"));
                 Assert.Equal("1", scpi.Send(":TRAC1:MARK2:REFerence?"));
                 Assert.Equal("1000000000", scpi.Send(":TRAC1:MARK:OBW:CENTroid?"));
+                // The marker value argument is not used, so the query is sent without it.
+                Assert.Equal("0", scpi.Send(":TRAC2:MARK1:ISZ?"));
                 // The last trace takes the collection-wide settings too.
                 scpi.SetAndQuery((":TRAC4:MARK:POLar:FORMat", "\"RealImaginary\"", "\"RealImaginary\""), (":TRAC4:MARK:CONSolidate", "ON", "1"));
             }
@@ -244,7 +246,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":DDEMod:FILTer:REGister \"Nope\"");
                 scpi.Send(":DDEMod:FILTer:REGister Reg1");
                 scpi.Send(":MEASure:CONFigure \"W11N\"");
-                scpi.Send(":W11N:CHANnel:ENABle 1,0,1,1,0");
+                scpi.Send(":W11N:CHANnel:ENABle 1,0");
                 scpi.Send(":MEASure:CONFigure \"RFID\"");
                 scpi.Send(":RFID:PRESet 1");
                 scpi.Send(":RFID:PRESet \"Bad\"");
