@@ -27,6 +27,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("1000000000", scpi.Send(":TRAC1:MARK:OBW:CENTroid?"));
                 // The marker value argument is not used, so the query is sent without it.
                 Assert.Equal("0", scpi.Send(":TRAC2:MARK1:ISZ?"));
+                Assert.Empty(scpi.Errors());
                 // The last trace takes the collection-wide settings too.
                 scpi.SetAndQuery((":TRAC4:MARK:POLar:FORMat", "\"RealImaginary\"", "\"RealImaginary\""), (":TRAC4:MARK:CONSolidate", "ON", "1"));
             }
