@@ -91,7 +91,7 @@ namespace Agilent.SA.MatLib
             byte[] r = null;
             byte[] m = null;
             if (nLen < 1)
-                return;
+                real = imag = null;
             if (real != null)
                 r = CharStar(real, nLen);
             if (imag != null)
