@@ -278,13 +278,12 @@ namespace Agilent.SA.Vsa.Scpi
 			try
 			{
                 // The match is a prefix match, so "REC" and "RECORDING" both pick the recording.
-                // Likewise "HW" and "HWARE" both pick the hardware. A full "HARDWARE" does not
-                // start with "HW", so it falls to the syntax error.
+                // Likewise "HW", "HWARE", "HARD" and "HARDWARE" all pick the hardware.
                 if (argText.ToUpper().StartsWith("REC"))
                 {
                     GetSelectedMeas().Input.DataFrom = DataSource.Recording;
                 }
-                else if (argText.ToUpper().StartsWith("HW"))
+                else if (argText.ToUpper().StartsWith("HW") || argText.ToUpper().StartsWith("HARD"))
                 {
                     GetSelectedMeas().Input.DataFrom = DataSource.Hardware;
                 }
