@@ -210,9 +210,9 @@ namespace Agilent.SA.Vsa.Scpi
 				// channel count, not any earlier LIST argument.
 				foreach(AnalogChannel Channel in GetSelectedMeas().Input.Analog.Channels)
 				{
-					// ToString() uses the current culture's number format with no explicit format
-					// provider.
-					strRetVal += Channel.MixerLevel.ToString() + ",";
+					// ToString() uses the invariant culture's number format so the decimal
+					// separator never clashes with the list separator.
+					strRetVal += Channel.MixerLevel.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
 				}
 			}
 			catch (Exception ex)
