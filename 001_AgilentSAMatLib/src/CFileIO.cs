@@ -339,9 +339,9 @@ namespace Agilent.SA.MatLib
             byte[] r = null;
             byte[] m = null;
 
-            // Empty boolean input leaves the matrix unchanged.
+            // Empty boolean input writes an empty matrix.
             if (nLen < 1)
-                return;
+                real = imag = null;
 
             if (real != null)
                 r = CharStar(real, nLen);
