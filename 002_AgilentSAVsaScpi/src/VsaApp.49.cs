@@ -893,7 +893,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 case IeeeDataFormat.ASCii:
 
-                parsedString = string.Join(",", R64);
+                parsedString = string.Join(",", R64.Select(value => value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
 
                 break;
 
@@ -1002,7 +1002,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
               case IeeeDataFormat.ASCii:
 
-                parsedString = string.Join(",", R64);
+                parsedString = string.Join(",", R64.Select(value => value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
 
               break;
 
@@ -1061,7 +1061,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
               case IeeeDataFormat.ASCii:
 
-                parsedString = string.Join(",", R64);
+                parsedString = string.Join(",", R64.Select(value => value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
 
                 break;
 

@@ -605,8 +605,8 @@ namespace Agilent.SA.Vsa.Scpi
             var returnStr = new System.Text.StringBuilder();
             foreach (var value in valueArray)
             {
-                // A null element would throw here.
-                returnStr.Append(value.ToString() + ",");
+                // Numbers use the invariant culture, so a decimal comma never splits a value.
+                returnStr.Append(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) + ",");
             }
             return returnStr.ToString().TrimEnd(new char[] { ',' });
         }

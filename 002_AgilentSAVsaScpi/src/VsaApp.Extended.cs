@@ -198,7 +198,7 @@ namespace Agilent.SA.Vsa.Scpi
                         // :TRACe:DATA:TABLe:NAME? returns.
                         foreach (string item in trace.MeasurementData.SummaryNames)
                         {
-                            result = result + trace.MeasurementData.Summary(item) + ",";
+                            result = result + trace.MeasurementData.Summary(item).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
                         }
                         // Only the trailing separator is removed. An empty SummaryNames array
                         // gives an empty string.
