@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using Xunit;
 
@@ -64,6 +65,18 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("AC,DC", scpi.Send(":INP:ANAL:COUP:LIST?"));
                 scpi.Send(":INP:ANAL:CONN:LIST SING,DIFF");
                 Assert.Equal("DIFF", scpi.Send(":INP:ANAL:CONN:CHAN2?"));
+                // A decimal comma in the host's culture must not split the listed values.
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    scpi.Send(":INP:ANAL:MIX:LEV:LIST -10.5,-3.25");
+                    Assert.Equal("-10.5,-3.25", scpi.Send(":INP:ANAL:MIX:LEV:LIST?"));
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = culture;
+                }
                 Assert.Empty(scpi.Errors());
                 scpi.Send(":INP:ANAL:RANG:CHAN3 1");
                 scpi.Send(":INP:ANAL:COUP:CHAN3 AC");
@@ -98,6 +111,8 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("CenterFrequency,Span,Range", scpi.Send(":INPut:EXTension:PARameters?"));
                 Assert.Equal("5000000", scpi.Send(":INP:EXT:PAR:GET? \"Span\""));
 
+                scpi.Send(":INPut:DATA HARDware");
+                Assert.Equal("HW", scpi.Send(":INP:DATA?"));
                 scpi.Send(":INPut:DATA REC");
                 Assert.Equal("REC", scpi.Send(":INP:DATA?"));
                 Assert.Empty(scpi.Errors());
