@@ -498,8 +498,8 @@ namespace Agilent.SA.Vsa.Scpi
         {
             // Placeholder start value for the parse. int.TryParse overwrites it with zero on
             // failure, so it is never read as a standard code on its own.
-            int result = -2147483648;
-            Agilent.SA.Vsa.CustomOfdm.Standard standard2;
+            int result = int.MinValue;
+            Agilent.SA.Vsa.CustomOfdm.Standard parsedStandard;
             // A bare number is accepted as well as a quoted enum name. The numeric path is kept
             // only so old scripts still work, and it is flagged as deprecated.
             if (int.TryParse(standard, out result))
@@ -516,7 +516,7 @@ namespace Agilent.SA.Vsa.Scpi
                     // This cast is safe to use only because GetName above confirmed that the value
                     // names a defined member. Casting first would let any int through as a
                     // Standard.
-                    standard2 = (Agilent.SA.Vsa.CustomOfdm.Standard) result;
+                    parsedStandard = (Agilent.SA.Vsa.CustomOfdm.Standard) result;
                 }
                 else
                 {
@@ -539,7 +539,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // "ABC" select the same standard. Enum.TryParse also accepts numeric text and
                 // comma-joined names, so the quoted form can still reach values the numeric branch
                 // would have checked.
-                if (!Enum.TryParse<Agilent.SA.Vsa.CustomOfdm.Standard>(this.StripQuotes(standard), true, out standard2))
+                if (!Enum.TryParse<Agilent.SA.Vsa.CustomOfdm.Standard>(this.StripQuotes(standard), true, out parsedStandard))
                 {
                     // The error echoes the argument with its quotes, as the caller sent it.
                     this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid standard: " + standard, fullText);
@@ -553,7 +553,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Measurement measurement = this.GetVsa().Measurements[0];
                 // Preset is given one already-validated Standard value. Any failure raised inside
                 // it is turned into an UnhandledException error and not passed back to the caller.
-                measurement.GetMeasurementExtension<Agilent.SA.Vsa.CustomOfdm.MeasurementExtension>().Preset(standard2);
+                measurement.GetMeasurementExtension<Agilent.SA.Vsa.CustomOfdm.MeasurementExtension>().Preset(parsedStandard);
             }
             catch (Exception exception)
             {

@@ -123,10 +123,10 @@ namespace Agilent.SA.Vsa.Scpi
         {
             // Integer input is checked first, so a bare number such as 3 is accepted as the enum
             // value with that number, while a quoted name is parsed in the branch below. Both
-            // paths end with parsedValue2 set, or with an early return after an error has been
+            // paths end with enumValue set, or with an early return after an error has been
             // queued.
             int parsedValue = int.MinValue;
-            WindowType parsedValue2 = (WindowType)0;
+            WindowType enumValue = (WindowType)0;
             if (int.TryParse(value, out parsedValue))
             {
                 // Enum.GetName returns null when no member of WindowType has this numeric value.
@@ -140,7 +140,7 @@ namespace Agilent.SA.Vsa.Scpi
                     // example "2 = " followed by the member name, so the caller can switch to the
                     // name.
                     InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedValue.ToString() + " = " + valueName, fullText);
-                    parsedValue2 = (WindowType)parsedValue;
+                    enumValue = (WindowType)parsedValue;
                 }
                 else
                 {
@@ -162,7 +162,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // Parsing ignores case, so "hanning" and "HANNING" both match, and the quotes are
                 // stripped first. Enum.TryParse also accepts comma-separated names and numeric
                 // strings, but a plain number never gets here because int.TryParse took it above.
-                if (!WindowType.TryParse(StripQuotes(value), true, out parsedValue2))
+                if (!WindowType.TryParse(StripQuotes(value), true, out enumValue))
                 {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
@@ -172,7 +172,7 @@ namespace Agilent.SA.Vsa.Scpi
             // the measurement is queued as an error and the command returns normally.
             try
             {
-                this.GetSelectedMeas().Frequency.GateWindow = parsedValue2;
+                this.GetSelectedMeas().Frequency.GateWindow = enumValue;
             }
             catch (Exception ex)
             {
@@ -509,7 +509,7 @@ namespace Agilent.SA.Vsa.Scpi
             // Deprecated warning, an unknown number or an unquoted or unknown name is rejected,
             // and each rejection returns before the measurement is touched.
             int parsedValue = int.MinValue;
-            ResBWCoupleType parsedValue2 = (ResBWCoupleType)0;
+            ResBWCoupleType enumValue = (ResBWCoupleType)0;
             if (int.TryParse(value, out parsedValue))
             {
                 // Enum.GetName gives null for an int with no matching ResBWCoupleType member. This
@@ -518,7 +518,7 @@ namespace Agilent.SA.Vsa.Scpi
                 if (valueName != null)
                 {
                     InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedValue.ToString() + " = " + valueName, fullText);
-                    parsedValue2 = (ResBWCoupleType)parsedValue;
+                    enumValue = (ResBWCoupleType)parsedValue;
                 }
                 else
                 {
@@ -536,7 +536,7 @@ namespace Agilent.SA.Vsa.Scpi
                     return;
                 }
                 // The name match ignores case, and the quotes are stripped before parsing.
-                if (!ResBWCoupleType.TryParse(StripQuotes(value), true, out parsedValue2))
+                if (!ResBWCoupleType.TryParse(StripQuotes(value), true, out enumValue))
                 {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
@@ -544,7 +544,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             try
             {
-                this.GetSelectedMeas().Frequency.ResBWCouple = parsedValue2;
+                this.GetSelectedMeas().Frequency.ResBWCouple = enumValue;
             }
             catch (Exception ex)
             {
@@ -748,7 +748,7 @@ namespace Agilent.SA.Vsa.Scpi
             // Same parsing rules as the gate window handler, applied to the main window setting.
             // Only a defined WindowType member ever reaches the assignment.
             int parsedValue = int.MinValue;
-            WindowType parsedValue2 = (WindowType)0;
+            WindowType enumValue = (WindowType)0;
             if (int.TryParse(value, out parsedValue))
             {
                 // A null from GetName means the number names no member, and that input is rejected
@@ -757,7 +757,7 @@ namespace Agilent.SA.Vsa.Scpi
                 if (valueName != null)
                 {
                     InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedValue.ToString() + " = " + valueName, fullText);
-                    parsedValue2 = (WindowType)parsedValue;
+                    enumValue = (WindowType)parsedValue;
                 }
                 else
                 {
@@ -775,7 +775,7 @@ namespace Agilent.SA.Vsa.Scpi
                     return;
                 }
                 // Names match regardless of case once the quotes are stripped.
-                if (!WindowType.TryParse(StripQuotes(value), true, out parsedValue2))
+                if (!WindowType.TryParse(StripQuotes(value), true, out enumValue))
                 {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
@@ -783,7 +783,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             try
             {
-                this.GetSelectedMeas().Frequency.Window = parsedValue2;
+                this.GetSelectedMeas().Frequency.Window = enumValue;
             }
             catch (Exception ex)
             {

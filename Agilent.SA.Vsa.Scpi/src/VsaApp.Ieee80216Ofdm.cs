@@ -16,22 +16,22 @@ namespace Agilent.SA.Vsa.Scpi
         [Intercept("[:SENSe]:W16D[:FORMat]:SCARrier:MODulation"), RelatedCommand("Agilent.SA.Vsa.Ieee80216Ofdm.Interfaces.MeasurementExtension.set_DataSubcarrierModulation", "-")]
         public void _SENSe_W16D_FORMat_SCARrier_MODulation(string fullText, string argText, [ArgDetail("Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulation, Agilent.SA.Vsa.Ieee80216Ofdm.Interfaces")] string value)
         {
-            int tmpnum = int.MinValue;
-            Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulation tmpobj;
+            int intValue = int.MinValue;
+            Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulation enumValue;
             // A bare number is still accepted for an enum setting, but only if it matches a
             // defined member. A match is applied after a Deprecated entry is queued, so the
             // setting changes even though the error queue shows a message. This check runs before
             // the quote check because unquoted digits are legal here while unquoted words are not.
-            if (int.TryParse(value, out tmpnum) ) {
+            if (int.TryParse(value, out intValue) ) {
                 // Enum.GetName returns null when no member has this value, and that null is what
                 // separates a deprecated but usable number from a rejected one.
-                string name = System.Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulation), tmpnum);
+                string name = System.Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulation), intValue);
                 if (name != null) {
                     // Insert warning message because we automatically convert numbers to named enums
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + tmpnum + " = " + name, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + name, fullText);
                     // The cast is reached only after GetName has confirmed the member exists, so
                     // an undefined number can never reach the setter through this path.
-                    tmpobj = (Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulation)tmpnum;
+                    enumValue = (Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulation)intValue;
                 } else {
                     // Insert error message because the number does not correspond to a valid enum value
                     InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
@@ -49,7 +49,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // Parsing ignores case, so any capitalization of a member name selects the same
                 // modulation. The quotes are removed first because they are not part of the member
                 // name.
-                if (!System.Enum.TryParse(StripQuotes(value), true, out tmpobj) ) {
+                if (!System.Enum.TryParse(StripQuotes(value), true, out enumValue) ) {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
                 }
@@ -61,7 +61,7 @@ namespace Agilent.SA.Vsa.Scpi
             try {
                 // Every command in this region addresses Measurements[0]. With several
                 // measurements open, only the first one is read or changed.
-                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Ieee80216Ofdm.MeasurementExtension>().DataSubcarrierModulation = tmpobj;
+                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Ieee80216Ofdm.MeasurementExtension>().DataSubcarrierModulation = enumValue;
             }
             catch (Exception ex) {
                 InsertSystError(ErrorCodes.UnhandledException, "Unable to set value: " + ex.Message, fullText);
@@ -94,16 +94,16 @@ namespace Agilent.SA.Vsa.Scpi
             // This follows the same acceptance rules as the data subcarrier modulation setter.
             // Defined numbers are applied with a Deprecated entry, undefined numbers are rejected,
             // and names must be quoted and are matched without regard to case.
-            int tmpnum = int.MinValue;
-            Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulationSelection tmpobj;
-            if (int.TryParse(value, out tmpnum) ) {
-                string name = System.Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulationSelection), tmpnum);
+            int intValue = int.MinValue;
+            Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulationSelection enumValue;
+            if (int.TryParse(value, out intValue) ) {
+                string name = System.Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulationSelection), intValue);
                 if (name != null) {
                     // Insert warning message because we automatically convert numbers to named enums
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + tmpnum + " = " + name, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + name, fullText);
                     // The cast is reached only for a value that GetName found in
                     // DataSubcarrierModulationSelection.
-                    tmpobj = (Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulationSelection)tmpnum;
+                    enumValue = (Agilent.SA.Vsa.Ieee80216Ofdm.DataSubcarrierModulationSelection)intValue;
                 } else {
                     // Insert error message because the number does not correspond to a valid enum value
                     InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
@@ -117,14 +117,14 @@ namespace Agilent.SA.Vsa.Scpi
                     return;
                 }
                 // Names are matched ignoring case once the quotes are stripped.
-                if (!System.Enum.TryParse(StripQuotes(value), true, out tmpobj) ) {
+                if (!System.Enum.TryParse(StripQuotes(value), true, out enumValue) ) {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
                 }
             }
 
             try {
-                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Ieee80216Ofdm.MeasurementExtension>().DataSubcarrierModulationSelection = tmpobj;
+                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Ieee80216Ofdm.MeasurementExtension>().DataSubcarrierModulationSelection = enumValue;
             }
             catch (Exception ex) {
                 InsertSystError(ErrorCodes.UnhandledException, "Unable to set value: " + ex.Message, fullText);
@@ -153,16 +153,16 @@ namespace Agilent.SA.Vsa.Scpi
         {
             // Numbers are handled as in the other enum setters: applied with a Deprecated warning
             // when defined, rejected with ObjectNotFound otherwise.
-            int tmpnum = int.MinValue;
-            Agilent.SA.Vsa.Ieee80216Ofdm.EqualizerTraining tmpobj;
-            if (int.TryParse(value, out tmpnum) ) {
-                string name = System.Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdm.EqualizerTraining), tmpnum);
+            int intValue = int.MinValue;
+            Agilent.SA.Vsa.Ieee80216Ofdm.EqualizerTraining enumValue;
+            if (int.TryParse(value, out intValue) ) {
+                string name = System.Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdm.EqualizerTraining), intValue);
                 if (name != null) {
                     // Insert warning message because we automatically convert numbers to named enums
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + tmpnum + " = " + name, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + name, fullText);
                     // The cast is reached only after EqualizerTraining is confirmed to define this
                     // value.
-                    tmpobj = (Agilent.SA.Vsa.Ieee80216Ofdm.EqualizerTraining)tmpnum;
+                    enumValue = (Agilent.SA.Vsa.Ieee80216Ofdm.EqualizerTraining)intValue;
                 } else {
                     // Insert error message because the number does not correspond to a valid enum value
                     InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
@@ -175,14 +175,14 @@ namespace Agilent.SA.Vsa.Scpi
                 }
                 // A quoted name that matches no EqualizerTraining member is reported as
                 // ObjectNotFound and leaves the mode as it was.
-                if (!System.Enum.TryParse(StripQuotes(value), true, out tmpobj) ) {
+                if (!System.Enum.TryParse(StripQuotes(value), true, out enumValue) ) {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
                 }
             }
 
             try {
-                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Ieee80216Ofdm.MeasurementExtension>().EqualizerTraining = tmpobj;
+                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Ieee80216Ofdm.MeasurementExtension>().EqualizerTraining = enumValue;
             }
             catch (Exception ex) {
                 InsertSystError(ErrorCodes.UnhandledException, "Unable to set value: " + ex.Message, fullText);

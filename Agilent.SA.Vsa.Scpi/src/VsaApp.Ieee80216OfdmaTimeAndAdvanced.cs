@@ -556,13 +556,13 @@ namespace Agilent.SA.Vsa.Scpi
                 // Enum.GetName returns null when no member has this value. So a number is used
                 // only if it matches a defined PreDemodRegionType member. For example, 1 is
                 // accepted if some member equals 1, and 999 is rejected when no member does.
-                string outValue = Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdma.PreDemodRegionType), number);
-                if (outValue != null)
+                string enumName = Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdma.PreDemodRegionType), number);
+                if (enumName != null)
                 {
                     // This branch logs a Deprecated error but still applies the value. A client
                     // sending a number gets both an entry in the error queue and the setting
                     // changed.
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + number.ToString() + " = " + outValue, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + number.ToString() + " = " + enumName, fullText);
                     enumValue = (Agilent.SA.Vsa.Ieee80216Ofdma.PreDemodRegionType)number;
                 }
                 else
@@ -616,12 +616,12 @@ namespace Agilent.SA.Vsa.Scpi
             Agilent.SA.Vsa.Ieee80216Ofdma.ProfileType enumValue;
             if (Int32.TryParse(profile, out number))
             {
-                string outValue = Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdma.ProfileType), number);
-                if (outValue != null)
+                string enumName = Enum.GetName(typeof(Agilent.SA.Vsa.Ieee80216Ofdma.ProfileType), number);
+                if (enumName != null)
                 {
                     // A defined numeric profile is applied even though a Deprecated error is
                     // queued.
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + number.ToString() + " = " + outValue, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + number.ToString() + " = " + enumName, fullText);
                     enumValue = (Agilent.SA.Vsa.Ieee80216Ofdma.ProfileType)number;
                 }
                 else

@@ -161,12 +161,12 @@ namespace Agilent.SA.Vsa.Scpi
 
             if (Int32.TryParse(value, out intValue))
             {
-                String intEquivalent = Enum.GetName(typeof(TriggerPeriodicSyncSource), (Int32)intValue);
-                if (intEquivalent != null)
+                String enumName = Enum.GetName(typeof(TriggerPeriodicSyncSource), (Int32)intValue);
+                if (enumName != null)
                 {
                     InsertSystError(
                         ErrorCodes.Deprecated, 
-                        "Using ints for enum types is not supported.  " + intValue.ToString() + " = " + intEquivalent, 
+                        "Using ints for enum types is not supported.  " + intValue.ToString() + " = " + enumName, 
                         fullText);
 
                     enumValue = (TriggerPeriodicSyncSource)intValue;
@@ -235,12 +235,12 @@ namespace Agilent.SA.Vsa.Scpi
 
             if (Int32.TryParse(value, out intValue))
             {
-                String intEquivalent = Enum.GetName(typeof(TriggerHoldoffStyle), (Int32)intValue);
-                if (intEquivalent != null)
+                String enumName = Enum.GetName(typeof(TriggerHoldoffStyle), (Int32)intValue);
+                if (enumName != null)
                 {
                     InsertSystError(
                         ErrorCodes.Deprecated, 
-                        "Using ints for enum types is not supported.  " + intValue.ToString() + " = " + intEquivalent, 
+                        "Using ints for enum types is not supported.  " + intValue.ToString() + " = " + enumName, 
                         fullText);
 
                     enumValue = (TriggerHoldoffStyle)intValue;
@@ -385,12 +385,12 @@ namespace Agilent.SA.Vsa.Scpi
 
             if (Int32.TryParse(value, out intValue))
             {
-                String intEquivalent = Enum.GetName(typeof(TriggerSlope), (Int32)intValue);
-                if (intEquivalent != null)
+                String enumName = Enum.GetName(typeof(TriggerSlope), (Int32)intValue);
+                if (enumName != null)
                 {
                     InsertSystError(
                         ErrorCodes.Deprecated, 
-                        "Using ints for enum types is not supported.  " + intValue.ToString() + " = " + intEquivalent, 
+                        "Using ints for enum types is not supported.  " + intValue.ToString() + " = " + enumName, 
                         fullText);
 
                     enumValue = (TriggerSlope)intValue;
@@ -484,12 +484,12 @@ namespace Agilent.SA.Vsa.Scpi
 
             if (Int32.TryParse(value, out intValue))
             {
-                String intEquivalent = Enum.GetName(typeof(TriggerStyle), (Int32)intValue);
-                if (intEquivalent != null)
+                String enumName = Enum.GetName(typeof(TriggerStyle), (Int32)intValue);
+                if (enumName != null)
                 {
                     InsertSystError(
                         ErrorCodes.Deprecated, 
-                        "Using ints for enum types is not supported.  " + intValue.ToString() + " = " + intEquivalent, 
+                        "Using ints for enum types is not supported.  " + intValue.ToString() + " = " + enumName, 
                         fullText);
 
                     enumValue = (TriggerStyle)intValue;

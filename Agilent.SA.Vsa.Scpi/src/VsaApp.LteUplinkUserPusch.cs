@@ -28,12 +28,12 @@ namespace Agilent.SA.Vsa.Scpi
       {
         // Enum.GetName returns null for a number that is not defined in the enum. That null is the
         // only check that keeps an undefined value from being cast and written.
-        string floatString = System.Enum.GetName(typeof(OSIndexType), parsedInt);
-        if (floatString != null)
+        string enumName = System.Enum.GetName(typeof(OSIndexType), parsedInt);
+        if (enumName != null)
         {
           // This is only a warning. Execution goes on and the value is applied, so the error queue
           // records the deprecated form even though the command succeeds.
-          this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedInt.ToString() + " = " + floatString, fullText);
+          this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedInt.ToString() + " = " + enumName, fullText);
           typedValue = (OSIndexType)parsedInt;
         }
         else
@@ -163,10 +163,10 @@ namespace Agilent.SA.Vsa.Scpi
       // assigned before the try block that writes it.
       if (int.TryParse(value, out parsedInt))
       {
-        string floatString = System.Enum.GetName(typeof(FrameNumberType), parsedInt);
-        if (floatString != null)
+        string enumName = System.Enum.GetName(typeof(FrameNumberType), parsedInt);
+        if (enumName != null)
         {
-          this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedInt.ToString() + " = " + floatString, fullText);
+          this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedInt.ToString() + " = " + enumName, fullText);
           typedValue = (FrameNumberType)parsedInt;
         }
         else
@@ -280,10 +280,10 @@ namespace Agilent.SA.Vsa.Scpi
       // 1.5 falls through to the quote check and is reported as a syntax error.
       if (int.TryParse(value, out parsedInt))
       {
-        string floatString = System.Enum.GetName(typeof(FrequencyHoppingType), parsedInt);
-        if (floatString != null)
+        string enumName = System.Enum.GetName(typeof(FrequencyHoppingType), parsedInt);
+        if (enumName != null)
         {
-          this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedInt.ToString() + " = " + floatString, fullText);
+          this.InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + parsedInt.ToString() + " = " + enumName, fullText);
           typedValue = (FrequencyHoppingType)parsedInt;
         }
         else

@@ -612,13 +612,13 @@ namespace Agilent.SA.Vsa.Scpi
 			{
 				// Enum.GetName returns null when no member has this numeric value. That null check
 				// is the only range test on the integer path; a bare cast would accept any int.
-				var translated_int = Enum.GetName(typeof(Agilent.SA.Vsa.Lte.ModulationFormatType), intval);
-				if (translated_int != null)
+				var enumName = Enum.GetName(typeof(Agilent.SA.Vsa.Lte.ModulationFormatType), intval);
+				if (enumName != null)
 				{
 					// The numeric form still takes effect, but a Deprecated entry is queued
 					// alongside it. A client therefore sees an error-queue entry even though the
 					// setting was applied.
-					InsertSystError(ErrorCodes.Deprecated, @"Using ints for enum types is not supported.  " + intval + " = " + translated_int, fullText);
+					InsertSystError(ErrorCodes.Deprecated, @"Using ints for enum types is not supported.  " + intval + " = " + enumName, fullText);
 					enval = (Agilent.SA.Vsa.Lte.ModulationFormatType)intval;
 				}
                 else
@@ -879,10 +879,10 @@ namespace Agilent.SA.Vsa.Scpi
 			// Enum.GetName can name is applied, and it is still reported with a Deprecated entry.
 			if (Int32.TryParse(value, out intval))
 			{
-				var translated_int = Enum.GetName(typeof(Agilent.SA.Vsa.Lte.ModulationFormatType), intval);
-				if (translated_int != null)
+				var enumName = Enum.GetName(typeof(Agilent.SA.Vsa.Lte.ModulationFormatType), intval);
+				if (enumName != null)
 				{
-					InsertSystError(ErrorCodes.Deprecated, @"Using ints for enum types is not supported.  " + intval + " = " + translated_int, fullText);
+					InsertSystError(ErrorCodes.Deprecated, @"Using ints for enum types is not supported.  " + intval + " = " + enumName, fullText);
 					enval = (Agilent.SA.Vsa.Lte.ModulationFormatType)intval;
 				}
                 else

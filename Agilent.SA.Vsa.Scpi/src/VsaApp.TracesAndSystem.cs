@@ -556,11 +556,9 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 InsertSystError(ErrorCodes.ObjectNotFound, "*IDN? Unable to obtain version.  Ensure that a VSA process is running using SYST:VSA:STARt?", "");
             }
-            string delim = ",";
             // Reply fields are joined with commas in the usual *IDN? order: maker, model, host
             // name, version.
-            string foo = string.Join(delim, "Agilent Technologies", "89601B", System.Environment.MachineName, version);
-            return foo;
+            return string.Join(",", "Agilent Technologies", "89601B", System.Environment.MachineName, version);
         }
 
         [Intercept("*CLS")]
@@ -712,18 +710,18 @@ namespace Agilent.SA.Vsa.Scpi
         [Intercept(":SYSTem:VSA:WINDow:SHOW")]
         public void SetWindowMode(int windowMode, bool setForeground)
         {
-            IntPtr _WinHandle = (IntPtr)GetVsa().WindowHandle;
+            IntPtr winHandle = (IntPtr)GetVsa().WindowHandle;
             // windowMode is cast straight through uint to the show style, with no check that it is
             // a defined value.
             WindowShowStyle showType = (WindowShowStyle)(uint)windowMode;
             Output.Log("VSA SCPI", "SetWindowMode", showType.ToString(), "");
             // A zero handle means there is no window to show, so nothing is done.
-            if (!(_WinHandle.Equals(IntPtr.Zero)))
+            if (!(winHandle.Equals(IntPtr.Zero)))
             {
-                bool mimimize = IsIconic(_WinHandle);
-                int result = ShowWindow(_WinHandle, showType);
+                bool isMinimized = IsIconic(winHandle);
+                int result = ShowWindow(winHandle, showType);
                 if (setForeground)
-                    SetForegroundWindow(_WinHandle);
+                    SetForegroundWindow(winHandle);
             }
         }
 

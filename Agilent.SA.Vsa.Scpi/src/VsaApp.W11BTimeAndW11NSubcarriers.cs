@@ -40,7 +40,7 @@ public void _SENSe_W11B_FILTer_REFerence(string fullText, string argText, [ArgDe
 	// option name, and every rejected argument is reported as an instrument error without changing
 	// the setting.
 	int number = int.MinValue;
-	Agilent.SA.Vsa.Wlan80211BG.ReferenceFilter index;
+	Agilent.SA.Vsa.Wlan80211BG.ReferenceFilter enumValue;
 	// The integer test runs first, so a bare number never reaches the quote check below. A quoted
 	// number fails int.TryParse because of its quotes and goes down the name path instead.
 	if(int.TryParse( value, out number )) 
@@ -54,7 +54,7 @@ public void _SENSe_W11B_FILTer_REFerence(string fullText, string argText, [ArgDe
 		    // The caller therefore gets both an error entry and a changed setting, for example
 		    // "Using ints for enum types is not supported.  2 = <name>".
 		    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  "+number+" = "+ optionNameMatch, fullText);
-		    index=(Agilent.SA.Vsa.Wlan80211BG.ReferenceFilter)number;
+		    enumValue=(Agilent.SA.Vsa.Wlan80211BG.ReferenceFilter)number;
 		}
 		else
 		{
@@ -71,15 +71,15 @@ public void _SENSe_W11B_FILTer_REFerence(string fullText, string argText, [ArgDe
 		if(!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
 		// Matching is case-insensitive after the quotes are stripped, so an option name sent in
 		// lower case selects the same value as its declared spelling.
-		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211BG.ReferenceFilter>(StripQuotes(value), true, out index)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211BG.ReferenceFilter>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
 	}
-	// Reaching here means index holds a value from one of the two branches above. Every other path
+	// Reaching here means enumValue holds a value from one of the two branches above. Every other path
 	// has already returned.
 	try 
 	{ 
 		// Only the first measurement is addressed. If there is no measurement, or it has no
 		// 802.11b/g extension, the exception is caught and reported rather than propagated.
-		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211BG.MeasurementExtension>().ReferenceFilter = (Agilent.SA.Vsa.Wlan80211BG.ReferenceFilter)index;
+		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211BG.MeasurementExtension>().ReferenceFilter = enumValue;
 	}
 	catch(Exception e) 
 	{ 
@@ -181,14 +181,14 @@ public void _SENSe_W11B_TIME_RLENgth_SELection(string fullText, string argText, 
 	// Deprecated entry, an undefined integer or an unquoted word is rejected, and a quoted name is
 	// matched case-insensitively.
 	int number = int.MinValue;
-	Agilent.SA.Vsa.Wlan80211BG.ResultLengthSelection index;
+	Agilent.SA.Vsa.Wlan80211BG.ResultLengthSelection enumValue;
 	if(int.TryParse( value, out number )) 
 	{
 		string optionNameMatch;
 		if((optionNameMatch=Enum.GetName(typeof(Agilent.SA.Vsa.Wlan80211BG.ResultLengthSelection),number))!=null) 
 		{
 		    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  "+number+" = "+ optionNameMatch, fullText);
-		    index=(Agilent.SA.Vsa.Wlan80211BG.ResultLengthSelection)number;
+		    enumValue=(Agilent.SA.Vsa.Wlan80211BG.ResultLengthSelection)number;
 		}
 		else
 		{
@@ -199,11 +199,11 @@ public void _SENSe_W11B_TIME_RLENgth_SELection(string fullText, string argText, 
 	else
 	{
 		if(!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
-		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211BG.ResultLengthSelection>(StripQuotes(value), true, out index)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211BG.ResultLengthSelection>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
 	}
 	try 
 	{ 
-		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211BG.MeasurementExtension>().ResultLengthSelection = (Agilent.SA.Vsa.Wlan80211BG.ResultLengthSelection)index;
+		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211BG.MeasurementExtension>().ResultLengthSelection = enumValue;
 	}
 	catch(Exception e) 
 	{ 
@@ -271,14 +271,14 @@ public void _SENSe_W11N_FORMat_SUBCarrier_MODulation(string fullText, string arg
 {
 	// Parsing follows the same two paths as the b/g setters; only the enum type changes.
 	int number = int.MinValue;
-	Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulation index;
+	Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulation enumValue;
 	if(int.TryParse( value, out number )) 
 	{
 		string optionNameMatch;
 		if((optionNameMatch=Enum.GetName(typeof(Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulation),number))!=null) 
 		{
 		    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  "+number+" = "+ optionNameMatch, fullText);
-		    index=(Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulation)number;
+		    enumValue=(Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulation)number;
 		}
 		else
 		{
@@ -289,13 +289,11 @@ public void _SENSe_W11N_FORMat_SUBCarrier_MODulation(string fullText, string arg
 	else
 	{
 		if(!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
-		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulation>(StripQuotes(value), true, out index)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulation>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
 	}
 	try 
 	{ 
-		// The cast restates the type that index already has, so the assignment behaves like the
-		// b/g setters.
-		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().DataSubcarrierModulation = (Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulation)index;
+		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().DataSubcarrierModulation = enumValue;
 	}
 	catch(Exception e) 
 	{ 
@@ -326,14 +324,14 @@ public void _SENSe_W11N_FORMat_SUBCarrier_MODulation_SELection(string fullText, 
 {
 	// Same parsing rules as the modulation setter, applied to the modulation selection enum.
 	int number = int.MinValue;
-	Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulationSelection index;
+	Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulationSelection enumValue;
 	if(int.TryParse( value, out number )) 
 	{
 		string optionNameMatch;
 		if((optionNameMatch=Enum.GetName(typeof(Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulationSelection),number))!=null) 
 		{
 		    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  "+number+" = "+ optionNameMatch, fullText);
-		    index=(Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulationSelection)number;
+		    enumValue=(Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulationSelection)number;
 		}
 		else
 		{
@@ -344,11 +342,11 @@ public void _SENSe_W11N_FORMat_SUBCarrier_MODulation_SELection(string fullText, 
 	else
 	{
 		if(!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
-		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulationSelection>(StripQuotes(value), true, out index)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulationSelection>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
 	}
 	try 
 	{ 
-		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().DataSubcarrierModulationSelection = (Agilent.SA.Vsa.Wlan80211N.DataSubcarrierModulationSelection)index;
+		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().DataSubcarrierModulationSelection = enumValue;
 	}
 	catch(Exception e) 
 	{ 
@@ -379,14 +377,14 @@ public void _SENSe_W11N_ADVanced_EQUalizer_TRAining(string fullText, string argT
 {
 	// Same parsing rules, applied to the equalizer training options.
 	int number = int.MinValue;
-	Agilent.SA.Vsa.Wlan80211N.EqualizerTraining index;
+	Agilent.SA.Vsa.Wlan80211N.EqualizerTraining enumValue;
 	if(int.TryParse( value, out number )) 
 	{
 		string optionNameMatch;
 		if((optionNameMatch=Enum.GetName(typeof(Agilent.SA.Vsa.Wlan80211N.EqualizerTraining),number))!=null) 
 		{
 		    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  "+number+" = "+ optionNameMatch, fullText);
-		    index=(Agilent.SA.Vsa.Wlan80211N.EqualizerTraining)number;
+		    enumValue=(Agilent.SA.Vsa.Wlan80211N.EqualizerTraining)number;
 		}
 		else
 		{
@@ -397,11 +395,11 @@ public void _SENSe_W11N_ADVanced_EQUalizer_TRAining(string fullText, string argT
 	else
 	{
 		if(!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
-		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.EqualizerTraining>(StripQuotes(value), true, out index)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.EqualizerTraining>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
 	}
 	try 
 	{ 
-		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().EqualizerTraining = (Agilent.SA.Vsa.Wlan80211N.EqualizerTraining)index;
+		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().EqualizerTraining = enumValue;
 	}
 	catch(Exception e) 
 	{ 
@@ -434,14 +432,14 @@ public void _SENSe_W11N_ADVanced_FFTLength(string fullText, string argText, [Arg
 	// option number rather than a length. It is accepted only when that number names a defined
 	// option.
 	int number = int.MinValue;
-	Agilent.SA.Vsa.Wlan80211N.FftLength index;
+	Agilent.SA.Vsa.Wlan80211N.FftLength enumValue;
 	if(int.TryParse( value, out number )) 
 	{
 		string optionNameMatch;
 		if((optionNameMatch=Enum.GetName(typeof(Agilent.SA.Vsa.Wlan80211N.FftLength),number))!=null) 
 		{
 		    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  "+number+" = "+ optionNameMatch, fullText);
-		    index=(Agilent.SA.Vsa.Wlan80211N.FftLength)number;
+		    enumValue=(Agilent.SA.Vsa.Wlan80211N.FftLength)number;
 		}
 		else
 		{
@@ -452,11 +450,11 @@ public void _SENSe_W11N_ADVanced_FFTLength(string fullText, string argText, [Arg
 	else
 	{
 		if(!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
-		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.FftLength>(StripQuotes(value), true, out index)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.FftLength>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
 	}
 	try 
 	{ 
-		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().FftLength = (Agilent.SA.Vsa.Wlan80211N.FftLength)index;
+		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().FftLength = enumValue;
 	}
 	catch(Exception e) 
 	{ 
@@ -521,14 +519,14 @@ public void _SENSe_W11N_FORMat_GUARd_INTerval_SELection(string fullText, string 
 {
 	// Same parsing rules as the other enum setters, applied to the guard interval selection.
 	int number = int.MinValue;
-	Agilent.SA.Vsa.Wlan80211N.GuardIntervalSelection index;
+	Agilent.SA.Vsa.Wlan80211N.GuardIntervalSelection enumValue;
 	if(int.TryParse( value, out number )) 
 	{
 		string optionNameMatch;
 		if((optionNameMatch=Enum.GetName(typeof(Agilent.SA.Vsa.Wlan80211N.GuardIntervalSelection),number))!=null) 
 		{
 		    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  "+number+" = "+ optionNameMatch, fullText);
-		    index=(Agilent.SA.Vsa.Wlan80211N.GuardIntervalSelection)number;
+		    enumValue=(Agilent.SA.Vsa.Wlan80211N.GuardIntervalSelection)number;
 		}
 		else
 		{
@@ -539,11 +537,11 @@ public void _SENSe_W11N_FORMat_GUARd_INTerval_SELection(string fullText, string 
 	else
 	{
 		if(!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
-		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.GuardIntervalSelection>(StripQuotes(value), true, out index)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+		if(!Enum.TryParse<Agilent.SA.Vsa.Wlan80211N.GuardIntervalSelection>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
 	}
 	try 
 	{ 
-		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().GuardIntervalSelection = (Agilent.SA.Vsa.Wlan80211N.GuardIntervalSelection)index;
+		GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211N.MeasurementExtension>().GuardIntervalSelection = enumValue;
 	}
 	catch(Exception e) 
 	{ 

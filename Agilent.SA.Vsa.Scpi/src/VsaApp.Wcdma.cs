@@ -27,13 +27,13 @@ namespace Agilent.SA.Vsa.Scpi
                 // Enum.GetName returns null when no member of DespreadTraceSelection has exactly
                 // this value. Only a number that matches a declared member gets past the next
                 // check.
-                string sintValue = Enum.GetName(typeof(DespreadTraceSelection), intValue);
-                if (sintValue != null)
+                string enumName = Enum.GetName(typeof(DespreadTraceSelection), intValue);
+                if (enumName != null)
                 {
                     // A valid numeric value is still applied after this warning is queued. The
                     // Deprecated entry tells the caller which name the number stood for, for
                     // example "1 = SomeName", so scripts can switch to the quoted form.
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + sintValue, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + enumName, fullText);
                     // The cast is only reached after GetName has confirmed that the value is a
                     // declared member.
                     enumValue = (DespreadTraceSelection)intValue;
@@ -118,12 +118,12 @@ namespace Agilent.SA.Vsa.Scpi
             // reported as a syntax error.
             if (int.TryParse(value, out intValue))
             {
-                string sintValue = Enum.GetName(typeof(Direction), intValue);
-                if (sintValue != null)
+                string enumName = Enum.GetName(typeof(Direction), intValue);
+                if (enumName != null)
                 {
                     // The value is still applied after this warning. Only numbers that match no
                     // member are refused.
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + sintValue, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + enumName, fullText);
                     enumValue = (Direction)intValue;
                 }
                 else
@@ -194,13 +194,13 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // A null result means the number matches no DownlinkChannelModulation member, so
                 // the command is rejected.
-                string sintValue = Enum.GetName(typeof(DownlinkChannelModulation), intValue);
-                if (sintValue != null)
+                string enumName = Enum.GetName(typeof(DownlinkChannelModulation), intValue);
+                if (enumName != null)
                 {
                     // This path sets the value and also leaves a Deprecated entry in the queue. A
                     // caller that checks the queue after a successful numeric set will find that
                     // entry.
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + sintValue, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + enumName, fullText);
                     enumValue = (DownlinkChannelModulation)intValue;
                 }
                 else
@@ -270,10 +270,10 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // GetName confirms that the integer is a declared DownlinkSynchronizationMode
                 // value before the cast below.
-                string sintValue = Enum.GetName(typeof(DownlinkSynchronizationMode), intValue);
-                if (sintValue != null)
+                string enumName = Enum.GetName(typeof(DownlinkSynchronizationMode), intValue);
+                if (enumName != null)
                 {
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + sintValue, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + enumName, fullText);
                     enumValue = (DownlinkSynchronizationMode)intValue;
                 }
                 else
@@ -420,10 +420,10 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // GetName returns null for any integer that is not a declared IQBranch value, and
                 // that leads to rejection.
-                string sintValue = Enum.GetName(typeof(IQBranch), intValue);
-                if (sintValue != null)
+                string enumName = Enum.GetName(typeof(IQBranch), intValue);
+                if (enumName != null)
                 {
-                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + sintValue, fullText);
+                    InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + intValue + " = " + enumName, fullText);
                     enumValue = (IQBranch)intValue;
                 }
                 else

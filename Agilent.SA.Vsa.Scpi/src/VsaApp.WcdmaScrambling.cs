@@ -26,7 +26,7 @@ namespace Agilent.SA.Vsa.Scpi
             // Deprecated entry, and a quoted enum name is the supported form. numeric is always
             // overwritten by int.TryParse, so its start value is never read.
             var numeric = int.MinValue;
-            Agilent.SA.Vsa.Wcdma.MimoImpairmentModel tmp;
+            Agilent.SA.Vsa.Wcdma.MimoImpairmentModel enumValue;
             // A quoted argument such as "\"Off\"" fails int.TryParse because of the quote
             // characters, so only bare digits take this branch.
             if (int.TryParse(value, out numeric))
@@ -40,7 +40,7 @@ namespace Agilent.SA.Vsa.Scpi
                     // cast value is still applied below. A client that checks the error queue will
                     // see an entry even though the setting changed.
                     InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + numeric + " = " + name, fullText);
-                    tmp = (Agilent.SA.Vsa.Wcdma.MimoImpairmentModel)numeric;
+                    enumValue = (Agilent.SA.Vsa.Wcdma.MimoImpairmentModel)numeric;
                 }
                 else
                 {
@@ -62,7 +62,7 @@ namespace Agilent.SA.Vsa.Scpi
                 }
                 // The true argument makes name matching case-insensitive, so any casing of a
                 // member name is accepted.
-                if (!Enum.TryParse(StripQuotes(value), true, out tmp))
+                if (!Enum.TryParse(StripQuotes(value), true, out enumValue))
                 {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
@@ -75,7 +75,7 @@ namespace Agilent.SA.Vsa.Scpi
             // caller.
             try
             {
-                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wcdma.MeasurementExtension>().MimoFrequencyOffsetModel = tmp;
+                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wcdma.MeasurementExtension>().MimoFrequencyOffsetModel = enumValue;
             }
             catch (Exception ex)
             {
@@ -197,7 +197,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
 
             var numeric = int.MinValue;
-            Agilent.SA.Vsa.Wcdma.Direction tmp;
+            Agilent.SA.Vsa.Wcdma.Direction enumValue;
             // As above, an argument only takes this branch when it is unquoted digits.
             if (int.TryParse(direction, out numeric))
             {
@@ -206,7 +206,7 @@ namespace Agilent.SA.Vsa.Scpi
                 {
                     // The preset still runs with the cast value after this warning is queued.
                     InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + numeric + " = " + name, fullText);
-                    tmp = (Agilent.SA.Vsa.Wcdma.Direction)numeric;
+                    enumValue = (Agilent.SA.Vsa.Wcdma.Direction)numeric;
                 }
                 else
                 {
@@ -226,7 +226,7 @@ namespace Agilent.SA.Vsa.Scpi
                     return;
                 }
                 // Matching is case-insensitive, the same as the other enum setters.
-                if (!Enum.TryParse(StripQuotes(direction), true, out tmp))
+                if (!Enum.TryParse(StripQuotes(direction), true, out enumValue))
                 {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid direction: " + direction, fullText);
                     return;
@@ -237,7 +237,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // Preset is a method call rather than a property set. It is invoked once with the
                 // parsed direction, and whatever it resets is decided by the extension.
-                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wcdma.MeasurementExtension>().Preset(tmp);
+                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wcdma.MeasurementExtension>().Preset(enumValue);
             }
             catch (Exception ex)
             {
@@ -406,7 +406,7 @@ namespace Agilent.SA.Vsa.Scpi
             // setters: a bare integer is accepted with a Deprecated warning, and a quoted name is
             // the supported form.
             var numeric = int.MinValue;
-            Agilent.SA.Vsa.Wcdma.ScrambleCodeMode tmp;
+            Agilent.SA.Vsa.Wcdma.ScrambleCodeMode enumValue;
             if (int.TryParse(value, out numeric))
             {
                 var name = Enum.GetName(typeof(Agilent.SA.Vsa.Wcdma.ScrambleCodeMode), numeric);
@@ -414,7 +414,7 @@ namespace Agilent.SA.Vsa.Scpi
                 {
                     // The integer form is still applied after the warning entry is queued.
                     InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + numeric + " = " + name, fullText);
-                    tmp = (Agilent.SA.Vsa.Wcdma.ScrambleCodeMode)numeric;
+                    enumValue = (Agilent.SA.Vsa.Wcdma.ScrambleCodeMode)numeric;
                 }
                 else
                 {
@@ -433,7 +433,7 @@ namespace Agilent.SA.Vsa.Scpi
                     return;
                 }
                 // Name matching is case-insensitive.
-                if (!Enum.TryParse(StripQuotes(value), true, out tmp))
+                if (!Enum.TryParse(StripQuotes(value), true, out enumValue))
                 {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText);
                     return;
@@ -444,7 +444,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // The mode is written only after parsing has succeeded. Every earlier return
                 // leaves the extension untouched.
-                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wcdma.MeasurementExtension>().ScrambleCodeMode = tmp;
+                GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wcdma.MeasurementExtension>().ScrambleCodeMode = enumValue;
             }
             catch (Exception ex)
             {
