@@ -208,12 +208,12 @@ namespace Agilent.SA.Vsa.Scpi
                     {
                         // A numeric argument is a one-based item index: "1" reads summary element
                         // 0 of this trace's measurement data.
-                        result = (trace.MeasurementData.Summary(index - 1)).ToString();
+                        result = (trace.MeasurementData.Summary(index - 1)).ToString(System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else if (IsQuoted(itemIndexOneBased))
                     {
                         string quickey = StripQuotes(itemIndexOneBased);
-                        result = (trace.MeasurementData.Summary(quickey)).ToString();
+                        result = (trace.MeasurementData.Summary(quickey)).ToString(System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
             }
