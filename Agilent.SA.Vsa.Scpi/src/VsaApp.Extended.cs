@@ -212,8 +212,8 @@ namespace Agilent.SA.Vsa.Scpi
                     }
                     else if (IsQuoted(itemIndexOneBased))
                     {
-                        string quickey = StripQuotes(itemIndexOneBased);
-                        result = (trace.MeasurementData.Summary(quickey)).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                        string summaryName = StripQuotes(itemIndexOneBased);
+                        result = (trace.MeasurementData.Summary(summaryName)).ToString(System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
             }
@@ -269,8 +269,8 @@ namespace Agilent.SA.Vsa.Scpi
                     }
                     else if (IsQuoted(itemIndexOneBased))
                     {
-                        string quickey = StripQuotes(itemIndexOneBased);
-                        result = Quote(trace.MeasurementData.SummaryUnit(quickey));
+                        string summaryName = StripQuotes(itemIndexOneBased);
+                        result = Quote(trace.MeasurementData.SummaryUnit(summaryName));
                     }
                 }
             }
@@ -426,13 +426,13 @@ namespace Agilent.SA.Vsa.Scpi
         {
 
             int valAsInt = -1;
-            TracePersistence analysisMode = default(TracePersistence);
+            TracePersistence style = default(TracePersistence);
 
             // A numeric style is cast straight to the enum without a range check. A text style is
             // first converted from its command form to the enum name.
             if (int.TryParse(styleVal, out valAsInt))
             {
-                analysisMode = (TracePersistence)valAsInt;
+                style = (TracePersistence)valAsInt;
             }
             else
             {
@@ -440,7 +440,7 @@ namespace Agilent.SA.Vsa.Scpi
 
                 // Names are matched without regard to case. An unknown name leaves the style
                 // unchanged and is reported.
-                if (!Enum.TryParse(styleVal, true, out analysisMode))
+                if (!Enum.TryParse(styleVal, true, out style))
                 {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid style: " + argText, fullText);
                     return;
@@ -448,7 +448,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
 
             // The one-based trace index selects the collection element at index - 1.
-            GetVsa().Display.Traces[tracIndex - 1].Spectrogram.Style = analysisMode;
+            GetVsa().Display.Traces[tracIndex - 1].Spectrogram.Style = style;
         }
 
         [Agilent.Interceptor.Framework.RelatedCommand("Agilent.SA.Vsa.Interfaces.Spectrogram.Style", "-")]
@@ -469,26 +469,26 @@ namespace Agilent.SA.Vsa.Scpi
         public void SpectrogramColorMap(string fullText, string argText, int tracIndex, [Agilent.Interceptor.Framework.ArgDetail("Agilent.SA.Vsa.SpecColorMapType, Agilent.SA.Vsa.Interfaces")] string styleVal)
         {
             int valAsInt = -1;
-            SpecColorMapType analysisMode = default(SpecColorMapType);
+            SpecColorMapType colorMap = default(SpecColorMapType);
 
             // A numeric colour map is cast straight to the enum. A text value only has its quotes
             // removed before a case-insensitive name match.
             if (int.TryParse(styleVal, out valAsInt))
             {
-                analysisMode = (SpecColorMapType)valAsInt;
+                colorMap = (SpecColorMapType)valAsInt;
             }
             else
             {
                 styleVal = StripQuotes(styleVal);
 
-                if (!Enum.TryParse(styleVal, true, out analysisMode))
+                if (!Enum.TryParse(styleVal, true, out colorMap))
                 {
                     InsertSystError(ErrorCodes.ObjectNotFound, "Invalid colormap: " + argText, fullText);
                     return;
                 }
             }
 
-            GetVsa().Display.Traces[tracIndex - 1].Spectrogram.ColorMap = analysisMode;
+            GetVsa().Display.Traces[tracIndex - 1].Spectrogram.ColorMap = colorMap;
         }
 
         [Agilent.Interceptor.Framework.RelatedCommand("Agilent.SA.Vsa.Interfaces.Spectrogram.ColorMap", "-")]

@@ -30,11 +30,11 @@ namespace Agilent.SA.Vsa.Scpi
                 
                 // The collection is read once and then used both for the bounds check and for the
                 // indexing below, so both steps see the same list.
-                Agilent.SA.Vsa.Lte.UplinkUserCollection obj = this.GetLteMeasExt().UplinkUsers;
+                Agilent.SA.Vsa.Lte.UplinkUserCollection users = this.GetLteMeasExt().UplinkUsers;
                 // The index is one-based, so a value equal to Count is accepted and maps to the
                 // last element at Count - 1. For example, with 3 users, userIndex 3 reads element
                 // [2] and userIndex 4 is rejected here.
-                if (userIndex > obj.Count)
+                if (userIndex > users.Count)
                 {
                     // An empty string is returned after the error, so the caller still gets a
                     // well-formed string response.
@@ -43,7 +43,7 @@ namespace Agilent.SA.Vsa.Scpi
                 }
                 // The one-based command index becomes the zero-based collection index. For
                 // example, user 1 is element [0].
-                Agilent.SA.Vsa.Lte.UplinkUser user = ((Agilent.SA.Vsa.Lte.UplinkUserCollection)obj)[userIndex-1];
+                Agilent.SA.Vsa.Lte.UplinkUser user = users[userIndex-1];
                 // This is the same one-based rule applied to the chosen user's allocation list.
                 // allIndex equal to Count selects the last allocation.
                 if (allIndex > user.Pucch.Allocations.Count)

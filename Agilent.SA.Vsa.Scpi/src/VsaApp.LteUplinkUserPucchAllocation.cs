@@ -53,11 +53,11 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			try
 			{
-				var allocation = GetLteMeasExt();
+				var measExt = GetLteMeasExt();
 				// Remote-control user and allocation indices are 1-based while the collections are
 				// 0-based; an index of 0 or one past the end fails inside the try and is reported
 				// as UnhandledException rather than as an out-of-range error.
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				// Validation happens before this block, so a rejected argument never reaches the
@@ -85,8 +85,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				return allocations[allIndex-1].PowerBoost;
@@ -107,8 +107,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				// The double is passed through without a range check here; any limit is enforced
@@ -128,8 +128,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				return allocations[allIndex-1].DmrsPowerBoost;
@@ -148,8 +148,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				allocations[allIndex-1].DmrsPowerBoost = value;
@@ -169,8 +169,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				// The enum is returned as its quoted member name, the same form the CW1 modulation
@@ -223,8 +223,8 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				allocations[allIndex-1].CW1ModType = enumValue;
@@ -242,8 +242,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				return allocations[allIndex-1].CW1PowerBoost;
@@ -262,8 +262,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				allocations[allIndex-1].CW1PowerBoost = value;
@@ -281,8 +281,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				// The int queries return the undefined placeholder for int on failure, so a caller
@@ -303,8 +303,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				// Integer arguments are forwarded unchanged; allowed ranges for group, sequence
@@ -324,8 +324,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				return allocations[allIndex-1].DmrsSeq;
@@ -344,8 +344,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				allocations[allIndex-1].DmrsSeq = value;
@@ -363,8 +363,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				return allocations[allIndex-1].DmrsCyclicShift;
@@ -382,8 +382,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				allocations[allIndex-1].DmrsCyclicShift = value;
@@ -402,8 +402,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				// The format is reported as a quoted PucchFormatType member name, so the reply can
@@ -454,8 +454,8 @@ namespace Agilent.SA.Vsa.Scpi
 			}
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				allocations[allIndex-1].Format = enumValue;
@@ -473,8 +473,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				return allocations[allIndex-1].CyclicShift;
@@ -493,8 +493,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				allocations[allIndex-1].CyclicShift = value;
@@ -512,8 +512,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				// On failure the mirroring query returns the undefined Boolean placeholder after
@@ -534,8 +534,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				allocations[allIndex-1].IsMirroringEnabled = value;
@@ -554,8 +554,8 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				var allocation = GetLteMeasExt();
-				var user = GetUplinkUser(allocation, userIndex-1, fullText);
+				var measExt = GetLteMeasExt();
+				var user = GetUplinkUser(measExt, userIndex-1, fullText);
 				var pucchChan = user.Pucch;
 				var allocations = pucchChan.Allocations;
 				// The OS value is reported as a quoted OSIndexType member name; no setter for it

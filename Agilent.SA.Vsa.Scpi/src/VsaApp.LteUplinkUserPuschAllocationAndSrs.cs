@@ -185,7 +185,7 @@ namespace Agilent.SA.Vsa.Scpi
 		/// </summary>
 
 		#region Alloc getter support
-		private Allocation GetUplinkUserPuscAllocation(Agilent.SA.Vsa.Lte.MeasurementExtension measExt, int userIndex, int allIndex, string fullText)
+		private Allocation GetUplinkUserPuschAllocation(Agilent.SA.Vsa.Lte.MeasurementExtension measExt, int userIndex, int allIndex, string fullText)
 		{
 			// Both indices here are already zero-based. Only the user index is range-checked; the
 			// allocation index goes straight to the indexer.

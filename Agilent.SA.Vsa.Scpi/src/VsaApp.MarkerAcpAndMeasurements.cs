@@ -874,12 +874,10 @@ namespace Agilent.SA.Vsa.Scpi
         public string MeasConfQuery(string fullText)
         {
             Measurement selMeas = this.GetSelectedMeas();
-            var scpiType = selMeas.MeasurementExtensionType;
+            var measExtType = selMeas.MeasurementExtensionType;
             // The boolean is passed through to the abbreviation lookup unchanged. The returned
             // text is what the query reports for the measurement type.
-            string csv = this.GetAbbreviationForMeasExtension(scpiType, true);
-
-            return csv;
+            return this.GetAbbreviationForMeasExtension(measExtType, true);
         }
 
         /// <summary>
@@ -963,20 +961,20 @@ namespace Agilent.SA.Vsa.Scpi
                 // before lookup. " \"Vector\" " and "vector" therefore resolve to the same
                 // abbreviation.
                 measName = measName.Trim().Trim('"').ToLower();
-                Type csv = this.GetMeasExtTypeFromAbbrev(measName);
+                Type measExtType = this.GetMeasExtTypeFromAbbrev(measName);
                 // A null type means the abbreviation is unknown. The method returns before
                 // touching the measurement, so its current type stays unchanged.
-                if (csv == null)
+                if (measExtType == null)
                 {
                     this.InsertSystError(ErrorCodes.ObjectNotFound, "Invalid measurement: " + argText, fullText);
                     return;
                 }
-                this.GetSelectedMeas().SetMeasurementExtension(csv);
+                this.GetSelectedMeas().SetMeasurementExtension(measExtType);
             }
             catch (Exception e)
             {
-                // measName here is the trimmed, lowercased form if the failure came after line
-                // 882.
+                // measName here is the trimmed, lowercased form if the failure came after it was
+                // trimmed above.
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to switch measurement: " + measName + ". " + e.Message, fullText);
             }
         }

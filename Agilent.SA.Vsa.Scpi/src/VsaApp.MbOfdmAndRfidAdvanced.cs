@@ -1,5 +1,4 @@
 using System;
-using BM = Agilent.SA.Vsa;
 
 namespace Agilent.SA.Vsa.Scpi
 {
@@ -14,13 +13,13 @@ namespace Agilent.SA.Vsa.Scpi
 			// The int.MinValue start value is never read, because int.TryParse always assigns
 			// intValue whether or not it succeeds.
 			int intValue = int.MinValue;
-			BM.MBOfdm.ResultLengthSelection e;
+			Agilent.SA.Vsa.MBOfdm.ResultLengthSelection e;
 			// Bare digits are tried first: a quoted argument such as "\"Auto\"" can never parse as
 			// an int, so quoted names always reach the quote check below.
 			if (int.TryParse(value, out intValue))
 			{
 				// Check for numeric input (deprecated)
-				string name = Enum.GetName(typeof(BM.MBOfdm.ResultLengthSelection), intValue);
+				string name = Enum.GetName(typeof(Agilent.SA.Vsa.MBOfdm.ResultLengthSelection), intValue);
 				// Enum.GetName returns null when the number matches no defined member, so only
 				// defined numeric values get past this point.
 				if (name != null)
@@ -32,7 +31,7 @@ namespace Agilent.SA.Vsa.Scpi
 						+ " = " + name, fullText);
 					// The cast is safe to apply here because GetName has just confirmed that
 					// intValue is a defined member.
-					e = (BM.MBOfdm.ResultLengthSelection)intValue;
+					e = (Agilent.SA.Vsa.MBOfdm.ResultLengthSelection)intValue;
 				}
 				else
 				{
@@ -55,7 +54,7 @@ namespace Agilent.SA.Vsa.Scpi
 				}
 				// The true argument makes the name match case-insensitive, so any casing of a
 				// member name selects the same value.
-				if (!Enum.TryParse<BM.MBOfdm.ResultLengthSelection>(StripQuotes(value), true, out e))
+				if (!Enum.TryParse<Agilent.SA.Vsa.MBOfdm.ResultLengthSelection>(StripQuotes(value), true, out e))
 				{
 					InsertSystError(ErrorCodes.ObjectNotFound,
 						"Invalid value: " + value, fullText);
@@ -202,13 +201,13 @@ namespace Agilent.SA.Vsa.Scpi
         {
 			// The int.MinValue start value is overwritten by int.TryParse in every case.
 			int intValue = int.MinValue;
-			BM.MBOfdm.SubcarrierSetSelection e;
+			Agilent.SA.Vsa.MBOfdm.SubcarrierSetSelection e;
 			// Parsing follows the same order as the result-length handler: bare numbers first,
 			// then quoted names.
 			if (int.TryParse(value, out intValue))
 			{
 				// Check for numeric input (deprecated)
-				string name = Enum.GetName(typeof(BM.MBOfdm.SubcarrierSetSelection), intValue);
+				string name = Enum.GetName(typeof(Agilent.SA.Vsa.MBOfdm.SubcarrierSetSelection), intValue);
 				// Only a number that matches a defined SubcarrierSetSelection member is accepted.
 				if (name != null)
 				{
@@ -216,7 +215,7 @@ namespace Agilent.SA.Vsa.Scpi
 					InsertSystError(ErrorCodes.Deprecated,
 						"Using ints for enum types is not supported.  " + intValue.ToString()
 						+ " = " + name, fullText);
-					e = (BM.MBOfdm.SubcarrierSetSelection)intValue;
+					e = (Agilent.SA.Vsa.MBOfdm.SubcarrierSetSelection)intValue;
 				}
 				else
 				{
@@ -235,7 +234,7 @@ namespace Agilent.SA.Vsa.Scpi
 					return;
 				}
 				// The member name is matched without regard to case.
-				if (!Enum.TryParse<BM.MBOfdm.SubcarrierSetSelection>(StripQuotes(value), true, out e))
+				if (!Enum.TryParse<Agilent.SA.Vsa.MBOfdm.SubcarrierSetSelection>(StripQuotes(value), true, out e))
 				{
 					InsertSystError(ErrorCodes.ObjectNotFound,
 						"Invalid value: " + value, fullText);
@@ -341,13 +340,13 @@ namespace Agilent.SA.Vsa.Scpi
         {
 			// The int.MinValue start value is always replaced by int.TryParse.
 			int intValue = int.MinValue;
-			BM.MBOfdm.TfcType e;
+			Agilent.SA.Vsa.MBOfdm.TfcType e;
 			// Numeric input is checked before the quote requirement, so digits need no quotes but
 			// names do.
 			if (int.TryParse(value, out intValue))
 			{
 				// Check for numeric input (deprecated)
-				string name = Enum.GetName(typeof(BM.MBOfdm.TfcType), intValue);
+				string name = Enum.GetName(typeof(Agilent.SA.Vsa.MBOfdm.TfcType), intValue);
 				// Undefined TfcType numbers are rejected; defined ones are applied after a
 				// Deprecated warning.
 				if (name != null)
@@ -355,7 +354,7 @@ namespace Agilent.SA.Vsa.Scpi
 					InsertSystError(ErrorCodes.Deprecated,
 						"Using ints for enum types is not supported.  " + intValue.ToString()
 						+ " = " + name, fullText);
-					e = (BM.MBOfdm.TfcType)intValue;
+					e = (Agilent.SA.Vsa.MBOfdm.TfcType)intValue;
 				}
 				else
 				{
@@ -374,7 +373,7 @@ namespace Agilent.SA.Vsa.Scpi
 					return;
 				}
 				// The name match ignores case.
-				if (!Enum.TryParse<BM.MBOfdm.TfcType>(StripQuotes(value), true, out e))
+				if (!Enum.TryParse<Agilent.SA.Vsa.MBOfdm.TfcType>(StripQuotes(value), true, out e))
 				{
 					InsertSystError(ErrorCodes.ObjectNotFound,
 						"Invalid value: " + value, fullText);

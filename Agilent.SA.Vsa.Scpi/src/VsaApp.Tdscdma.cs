@@ -1,6 +1,5 @@
 using System;
 using Agilent.Interceptor.Framework;
-using Tdma = Agilent.SA.Vsa.Tdscdma;
 
 
 namespace Agilent.SA.Vsa.Scpi {
@@ -19,7 +18,7 @@ namespace Agilent.SA.Vsa.Scpi {
                 // Every handler here works on Measurements[0] only. If no measurement or no
                 // TD-SCDMA extension exists, the exception is caught below and logged rather than
                 // reaching the caller.
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsBasicMidambleCodeGrouped;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsBasicMidambleCodeGrouped;
             }
             catch (Exception e) {
                 // fullText is passed along so that the queue entry points at the command that
@@ -41,7 +40,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The boolean argument is already converted before this method runs, so only a
                 // failure inside the setter can reach the catch.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsBasicMidambleCodeGrouped = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsBasicMidambleCodeGrouped = value;
             }
             catch (Exception e) {
                 // A failed set leaves whatever value the extension held before, and the only trace
@@ -54,7 +53,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [RelatedCommand("Agilent.SA.Vsa.Tdscdma.Interfaces.MeasurementExtension.get_IsFrequencyMirrored", "-")]
         public bool _SENSe_TDSCdma_ADVanced_MIRRor_FREQuencyQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsFrequencyMirrored;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsFrequencyMirrored;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -68,7 +67,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The mirror flag is written straight through. Any dependency on other settings is
                 // handled inside the extension.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsFrequencyMirrored = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsFrequencyMirrored = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -79,7 +78,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [Intercept("[:SENSe]:TDSCdma[:FORMat]:HSPA?")]
         public bool _SENSe_TDSCdma_FORMat_HSPAQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsHspaEnabled;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsHspaEnabled;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -93,7 +92,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // Setting the HSPA flag goes through the same path. Errors are queued and nothing
                 // is thrown back to the caller.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsHspaEnabled = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsHspaEnabled = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -104,7 +103,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [RelatedCommand("Agilent.SA.Vsa.Tdscdma.Interfaces.MeasurementExtension.get_IsIQOffsetIncludedInEvm", "-")]
         public bool _SENSe_TDSCdma_ADVanced_IQ_OFFSet_INCLude_EVMQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsIQOffsetIncludedInEvm;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsIQOffsetIncludedInEvm;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -118,7 +117,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The IQ offset flag is forwarded unchanged, and an exception from the setter is
                 // logged.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsIQOffsetIncludedInEvm = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsIQOffsetIncludedInEvm = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -130,7 +129,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [Intercept("[:SENSe]:TDSCdma:ADVanced:NORMalize?")]
         public bool _SENSe_TDSCdma_ADVanced_NORMalizeQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsNormalized;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsNormalized;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -144,7 +143,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The normalize flag is forwarded unchanged, with failures reported only through
                 // the error queue.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsNormalized = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsNormalized = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -155,7 +154,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [RelatedCommand("Agilent.SA.Vsa.Tdscdma.Interfaces.MeasurementExtension.get_IsRawQpskSymbolsShowed", "-")]
         public bool _SENSe_TDSCdma_ADVanced_QPSK_RAWQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsRawQpskSymbolsShowed;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsRawQpskSymbolsShowed;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -168,7 +167,7 @@ namespace Agilent.SA.Vsa.Scpi {
         public void _SENSe_TDSCdma_ADVanced_QPSK_RAW(string fullText, string argText, bool value) {
             try {
                 // Raw QPSK display is a plain flag write, and errors are queued.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsRawQpskSymbolsShowed = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsRawQpskSymbolsShowed = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -179,7 +178,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [Intercept("[:SENSe]:TDSCdma:CODE:SCRamble:GROuped?")]
         public bool _SENSe_TDSCdma_CODE_SCRamble_GROupedQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsScrambleCodeGrouped;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsScrambleCodeGrouped;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -192,7 +191,7 @@ namespace Agilent.SA.Vsa.Scpi {
         public void _SENSe_TDSCdma_CODE_SCRamble_GROuped(string fullText, string argText, bool value) {
             try {
                 // The scramble-code grouping flag is forwarded as given.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsScrambleCodeGrouped = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsScrambleCodeGrouped = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -203,7 +202,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [RelatedCommand("Agilent.SA.Vsa.Tdscdma.Interfaces.MeasurementExtension.get_IsUplinkPilotCodeGrouped", "-")]
         public bool _SENSe_TDSCdma_CODE_ULINk_PILot_GROupedQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsUplinkPilotCodeGrouped;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsUplinkPilotCodeGrouped;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -216,7 +215,7 @@ namespace Agilent.SA.Vsa.Scpi {
         public void _SENSe_TDSCdma_CODE_ULINk_PILot_GROuped(string fullText, string argText, bool value) {
             try {
                 // The uplink pilot code grouping flag is forwarded as given.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().IsUplinkPilotCodeGrouped = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().IsUplinkPilotCodeGrouped = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -227,7 +226,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [Intercept("[:SENSe]:TDSCdma:CODE:MIDamble:AUTO?")]
         public bool _SENSe_TDSCdma_CODE_MIDamble_AUTOQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().MidambleAutoDetect;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().MidambleAutoDetect;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -241,7 +240,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The midamble auto-detect flag is forwarded as given. How it interacts with the
                 // explicit code settings is decided by the extension.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().MidambleAutoDetect = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().MidambleAutoDetect = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -255,7 +254,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The reply is the member name wrapped in quotes, which is the form the matching
                 // setter accepts back.
-                return Quote(GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().ModulationDetect.ToString());
+                return Quote(GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().ModulationDetect.ToString());
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Unable to set ~ARGNAME~: " + e.Message, fullText);
@@ -271,7 +270,7 @@ namespace Agilent.SA.Vsa.Scpi {
 
             {
                 int num = int.MinValue;
-                Tdma.ModulationDetectType enumValue;
+                Tdscdma.ModulationDetectType enumValue;
                 // Parsing as an int comes first, so a bare number such as 1 takes the numeric
                 // path. A quoted number fails int.TryParse because of its quotes and falls through
                 // to the name path below.
@@ -279,13 +278,13 @@ namespace Agilent.SA.Vsa.Scpi {
                     // Enum.GetName returns null for any number that is not a declared member. Only
                     // exact member values get through here; an unknown number is rejected rather
                     // than cast.
-                    string enumName = Enum.GetName(typeof(Tdma.ModulationDetectType), num);
+                    string enumName = Enum.GetName(typeof(Tdscdma.ModulationDetectType), num);
                     if (enumName != null) {
                         // A numeric argument is still accepted and applied after this entry. The
                         // Deprecated entry is a warning in the error queue, not a rejection, and
                         // it names the member the number maps to.
                         InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + num.ToString() + " = " + enumName, fullText);
-                        enumValue = (Tdma.ModulationDetectType)num;
+                        enumValue = (Tdscdma.ModulationDetectType)num;
                     }
                     else {
                         InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
@@ -299,14 +298,14 @@ namespace Agilent.SA.Vsa.Scpi {
                     // The match is case-insensitive because ignoreCase is true, so "auto" and
                     // "AUTO" select the same member. Each return in this branch leaves the
                     // measurement unchanged.
-                    if (!Enum.TryParse<Tdma.ModulationDetectType>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+                    if (!Enum.TryParse<Tdscdma.ModulationDetectType>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
                 }
 
                 // The setting is written only after the argument has fully resolved. A rejection
                 // logged above never reaches the measurement, and a rejection by the measurement
                 // itself is logged here instead of being thrown.
                 try {
-                    GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().ModulationDetect = enumValue;
+                    GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().ModulationDetect = enumValue;
                 }
                 catch (Exception e) {
                     // This catch covers only the write itself. Parse errors were already logged
@@ -323,7 +322,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // Preset resets the extension's settings as a whole. It takes no argument, so the
                 // only failure path is an exception from the extension.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().Preset();
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().Preset();
             }
             catch (Exception e) {
                 // The raw exception message is logged with no prefix, unlike the property
@@ -336,7 +335,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [RelatedCommand("Agilent.SA.Vsa.Tdscdma.Interfaces.MeasurementExtension.get_ResultLength", "-")]
         public int _SENSe_TDSCdma_TIME_RLENgthQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().ResultLength;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().ResultLength;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -352,7 +351,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // No range check happens in this handler. Any bound on the result length is
                 // enforced by the extension, and its exception becomes an error-queue entry.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().ResultLength = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().ResultLength = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -363,7 +362,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [Intercept("[:SENSe]:TDSCdma:CODE:SCRamble?")]
         public int _SENSe_TDSCdma_CODE_SCRambleQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().ScrambleCode;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().ScrambleCode;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -377,7 +376,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The scramble code goes through unchecked here as well. The extension decides
                 // which values are valid, and a rejection is logged rather than thrown.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().ScrambleCode = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().ScrambleCode = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -390,7 +389,7 @@ namespace Agilent.SA.Vsa.Scpi {
         public string _SENSe_TDSCdma_ADVanced_SLOT_FREQuency_REFerenceQuery(string fullText) {
             try {
                 // The reply is the quoted member name, the same form the setter takes.
-                return Quote(GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().SlotFrequencyReference.ToString());
+                return Quote(GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().SlotFrequencyReference.ToString());
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Unable to set ~ARGNAME~: " + e.Message, fullText);
@@ -404,17 +403,17 @@ namespace Agilent.SA.Vsa.Scpi {
 
             {
                 int num = int.MinValue;
-                Tdma.SlotFrequencyReferenceType enumValue;
+                Tdscdma.SlotFrequencyReferenceType enumValue;
                 // Same argument rules as the modulation-detect setter: a bare declared number is
                 // applied with a Deprecated entry, a bare unknown number is refused, and anything
                 // else must be a quoted, case-insensitive member name.
                 if (int.TryParse(value, out num)) {
                     // A null name means the number is not a declared SlotFrequencyReferenceType
                     // member, so nothing is set.
-                    string enumName = Enum.GetName(typeof(Tdma.SlotFrequencyReferenceType), num);
+                    string enumName = Enum.GetName(typeof(Tdscdma.SlotFrequencyReferenceType), num);
                     if (enumName != null) {
                         InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + num.ToString() + " = " + enumName, fullText);
-                        enumValue = (Tdma.SlotFrequencyReferenceType)num;
+                        enumValue = (Tdscdma.SlotFrequencyReferenceType)num;
                     }
                     else {
                         InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
@@ -425,11 +424,11 @@ namespace Agilent.SA.Vsa.Scpi {
                     // Quoting is checked before the name lookup, so an unquoted name yields
                     // SyntaxError rather than ObjectNotFound.
                     if (!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
-                    if (!Enum.TryParse<Tdma.SlotFrequencyReferenceType>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+                    if (!Enum.TryParse<Tdscdma.SlotFrequencyReferenceType>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
                 }
 
                 try {
-                    GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().SlotFrequencyReference = enumValue;
+                    GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().SlotFrequencyReference = enumValue;
                 }
                 catch (Exception e) {
                     // An exception from the extension while setting the slot frequency reference
@@ -443,7 +442,7 @@ namespace Agilent.SA.Vsa.Scpi {
         [Intercept("[:SENSe]:TDSCdma:CHANnel:DESPread:CODE:LENGth?")]
         public int _SENSe_TDSCdma_CHANnel_DESPread_CODE_LENGthQuery(string fullText) {
             try {
-                return GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().SpreadCodeLength;
+                return GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().SpreadCodeLength;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to get property: " + e.Message, fullText);
@@ -457,7 +456,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The spread code length is passed through as given. Any value the extension
                 // refuses ends up as an UnhandledException entry.
-                GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().SpreadCodeLength = value;
+                GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().SpreadCodeLength = value;
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Failed to set property: " + e.Message, fullText);
@@ -471,7 +470,7 @@ namespace Agilent.SA.Vsa.Scpi {
             try {
                 // The reply is the quoted StartBoundaryType name, so it can be sent straight back
                 // to the setter.
-                return Quote(GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().StartBoundary.ToString());
+                return Quote(GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().StartBoundary.ToString());
             }
             catch (Exception e) {
                 InsertSystError(ErrorCodes.UnhandledException, "Unable to set ~ARGNAME~: " + e.Message, fullText);
@@ -485,14 +484,14 @@ namespace Agilent.SA.Vsa.Scpi {
 
             {
                 int num = int.MinValue;
-                Tdma.StartBoundaryType enumValue;
+                Tdscdma.StartBoundaryType enumValue;
                 // Same argument rules as the other enum setters. A bare number must be a declared
                 // StartBoundaryType value, and it is applied with a Deprecated entry.
                 if (int.TryParse(value, out num)) {
-                    string enumName = Enum.GetName(typeof(Tdma.StartBoundaryType), num);
+                    string enumName = Enum.GetName(typeof(Tdscdma.StartBoundaryType), num);
                     if (enumName != null) {
                         InsertSystError(ErrorCodes.Deprecated, "Using ints for enum types is not supported.  " + num.ToString() + " = " + enumName, fullText);
-                        enumValue = (Tdma.StartBoundaryType)num;
+                        enumValue = (Tdscdma.StartBoundaryType)num;
                     }
                     else {
                         InsertSystError(ErrorCodes.ObjectNotFound, "The numeric value does not correspond to a valid option", fullText);
@@ -503,11 +502,11 @@ namespace Agilent.SA.Vsa.Scpi {
                     if (!IsQuoted(value)) { InsertSystError(ErrorCodes.SyntaxError, "Argument must be enclosed in quotes: " + value, fullText); return; }
                     // The quotes are removed before the lookup, so the quotes never take part in
                     // the name match.
-                    if (!Enum.TryParse<Tdma.StartBoundaryType>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
+                    if (!Enum.TryParse<Tdscdma.StartBoundaryType>(StripQuotes(value), true, out enumValue)) { InsertSystError(ErrorCodes.ObjectNotFound, "Invalid value: " + value, fullText); return; }
                 }
 
                 try {
-                    GetVsa().Measurements[0].GetMeasurementExtension<Tdma.MeasurementExtension>().StartBoundary = enumValue;
+                    GetVsa().Measurements[0].GetMeasurementExtension<Tdscdma.MeasurementExtension>().StartBoundary = enumValue;
                 }
                 catch (Exception e) {
                     // An exception from the extension while setting the start boundary is logged,

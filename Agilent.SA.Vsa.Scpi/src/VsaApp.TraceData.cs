@@ -830,7 +830,7 @@ namespace Agilent.SA.Vsa.Scpi
           {
             var dataStatus = currentTrace.MeasurementData.Status;
 
-            var iDS = "";
+            var statusDetails = "";
 
 
             // Each defined MeasurementDataStatus value is tested on its own, so the log lists
@@ -841,12 +841,12 @@ namespace Agilent.SA.Vsa.Scpi
               // changes the returned number.
               if (dataStatus.HasFlag(v))
               {
-                iDS += v + "=" + (int)v + ",";
+                statusDetails += v + "=" + (int)v + ",";
                 ret += (int) v;
               }
             }
 
-            Output.Log("VSA status system value details", iDS.TrimEnd(','), "Value = " + ret);
+            Output.Log("VSA status system value details", statusDetails.TrimEnd(','), "Value = " + ret);
           }
         }
         catch (Exception e)

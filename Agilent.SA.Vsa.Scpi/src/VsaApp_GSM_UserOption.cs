@@ -23,8 +23,8 @@ namespace Agilent.SA.Vsa.Scpi
 			{
 				// The command's user index is one higher than the index passed on, so user 1 on
 				// the command line is index 0 here.
-				var userOption = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
-				userOption.Prach.IsMirroringEnabled = value;
+				var user = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
+				user.Prach.IsMirroringEnabled = value;
 			}
 			catch (Exception ex)
 			{
@@ -49,8 +49,8 @@ namespace Agilent.SA.Vsa.Scpi
 			try
 			{
 				Agilent.SA.Vsa.Lte.OSIndexType value;
-				var userOption = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
-				value = userOption.Prach.OS;
+				var user = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
+				value = user.Prach.OS;
 				// The enum name goes back quoted, the same form the matching set command requires
 				// for its argument.
 				retVal = Quote(value.ToString());
@@ -126,8 +126,8 @@ namespace Agilent.SA.Vsa.Scpi
 			{
 				// The user is looked up only after the argument has parsed, so a bad argument
 				// never touches the measurement.
-				var userOption = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
-				userOption.Prach.OS = valueType;
+				var user = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
+				user.Prach.OS = valueType;
 			}
 			catch (Exception ex)
 			{
@@ -192,8 +192,8 @@ namespace Agilent.SA.Vsa.Scpi
 			try
 			{
 				Agilent.SA.Vsa.Lte.FrameNumberType value;
-				var userOption = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
-				value = userOption.Prach.FrameIndex;
+				var user = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
+				value = user.Prach.FrameIndex;
 				// The frame index comes back quoted, in the same form the set command expects.
 				retVal = Quote(value.ToString());
 			}
@@ -262,8 +262,8 @@ namespace Agilent.SA.Vsa.Scpi
 			{
 				// The lookup uses the same one-higher index as the other handlers, so user 1 maps
 				// to index 0.
-				var userOption = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
-				userOption.Prach.FrameIndex = valueType;
+				var user = GetUplinkUser(GetLteMeasExt(), userIndex-1, fullText);
+				user.Prach.FrameIndex = valueType;
 			}
 			catch (Exception ex)
 			{
