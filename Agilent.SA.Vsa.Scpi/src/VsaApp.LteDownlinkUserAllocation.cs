@@ -312,21 +312,21 @@ namespace Agilent.SA.Vsa.Scpi {
 		    return;
 		}
 		DownlinkUser user = users[userIndex - 1];
-		AllocationCollection alloc = user.Allocations;
+		AllocationCollection allocs = user.Allocations;
 		// With no argument, index stays at Count - 1, so the last allocation is removed; on an
 		// empty collection this is -1 and RemoveAt throws, which the catch reports.
-		int index = alloc.Count - 1;
+		int index = allocs.Count - 1;
 		if (IsQuoted(argText))
 		{
 		    // A quoted argument selects by name; the name indexer returning null is treated as not
 		    // found.
-		    Allocation obj = alloc[StripQuotes(argText)];
-		    if (obj == null)
+		    Allocation alloc = allocs[StripQuotes(argText)];
+		    if (alloc == null)
 		    {
 			InsertSystError(ErrorCodes.ObjectNotFound, "Specified allocation name does not exist: " + argText, fullText);
 			return;
 		    }
-		    alloc.Remove(obj);
+		    allocs.Remove(alloc);
 		}
 		else if (argText.Trim() != "")
 		{
@@ -334,7 +334,7 @@ namespace Agilent.SA.Vsa.Scpi {
 		    // the command header; 0 removes the first allocation.
 		    if (Int32.TryParse(argText, out index))
 		    {
-			alloc.RemoveAt(index);
+			allocs.RemoveAt(index);
 		    }
 		    else
 		    {
@@ -344,7 +344,7 @@ namespace Agilent.SA.Vsa.Scpi {
 		}
 		else
 		{
-		    alloc.RemoveAt(index);
+		    allocs.RemoveAt(index);
 		}
 	    }
 	    catch(Exception e)
@@ -504,19 +504,19 @@ namespace Agilent.SA.Vsa.Scpi {
 		    return;
 		    }
 		UplinkUser user = users[userIndex - 1];
-		AllocationCollection alloc = user.Pucch.Allocations;
+		AllocationCollection allocs = user.Pucch.Allocations;
 		// With no argument, index stays at Count - 1, so the last allocation is removed; on an
 		// empty collection this is -1 and RemoveAt throws, which the catch reports.
-		int index = alloc.Count - 1;
+		int index = allocs.Count - 1;
 		if (IsQuoted(argText))
 		    {
-		    Allocation obj = alloc[StripQuotes(argText)];
-		    if (obj == null)
+		    Allocation alloc = allocs[StripQuotes(argText)];
+		    if (alloc == null)
 			{
 			InsertSystError(ErrorCodes.ObjectNotFound, "Specified allocation name does not exist: " + argText, fullText);
 			return;
 			}
-		   alloc.Remove(obj);
+		   allocs.Remove(alloc);
 		   }
 		   else if (argText.Trim() != "")
 		   {
@@ -524,7 +524,7 @@ namespace Agilent.SA.Vsa.Scpi {
 		    // the command header; 0 removes the first allocation.
 		    if (Int32.TryParse(argText, out index))
 			{
-			alloc.RemoveAt(index);
+			allocs.RemoveAt(index);
 			}
 		    else
 			{
@@ -534,7 +534,7 @@ namespace Agilent.SA.Vsa.Scpi {
 		    }
 		   else
 		   {
-		alloc.RemoveAt(index);
+		allocs.RemoveAt(index);
 		 }
 		}
 	    catch(Exception e)

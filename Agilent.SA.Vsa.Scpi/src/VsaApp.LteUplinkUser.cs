@@ -413,8 +413,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // The index is one-based here, so it is shifted to the collection's zero-based
                 // index.
-                var du = GetLteMeasExt().DownlinkUsers;
-                du[userIndex - 1].Active = active;
+                GetLteMeasExt().DownlinkUsers[userIndex - 1].Active = active;
             }
             catch (Exception exc)
             {

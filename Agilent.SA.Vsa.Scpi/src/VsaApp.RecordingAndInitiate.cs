@@ -143,8 +143,7 @@ namespace Agilent.SA.Vsa.Scpi
         [return: ArgDetail(ArgDetailFormat.SingleQuotedString, Repeated = true)]
         public string GetLtePdcchAllocation(string fullText, string argText)
         {
-            var retVal = "";
-            int[] returnVal = new int[10];
+            int[] symbolsPerSubframe = new int[10];
             MeasurementExtension lteAnalysis = null;
             try
             {
@@ -160,7 +159,7 @@ namespace Agilent.SA.Vsa.Scpi
                 {
                     for (int i = 0; i < 10; i++)
                     {
-                        returnVal[i] = lteAnalysis.GetPdcchAllocation(i);
+                        symbolsPerSubframe[i] = lteAnalysis.GetPdcchAllocation(i);
                     }
                 }
             }
@@ -168,8 +167,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 InsertSystError(ErrorCodes.UnhandledException, "Error getting PDCCH Allocation: " + e.Message, fullText);
             }
-            retVal = string.Join(",", returnVal);
-            return retVal;
+            return string.Join(",", symbolsPerSubframe);
         }
 
         /// <summary>  Limit of the decoding of DCI format 2 with PUSCH PMI report mode of “1-Layer”. <br /> </summary>

@@ -19,11 +19,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                var meas = GetSelectedMeas();
-                Input in1 = meas.Input;
-                Recording rec = in1.Recording;
-                Trigger trig = rec.Trigger;
-                trig.Delay = value;
+                GetSelectedMeas().Input.Recording.Trigger.Delay = value;
             }
             catch (System.Exception e)
             {
@@ -37,11 +33,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                var meas = GetSelectedMeas();
-                Input in1 = meas.Input;
-                Recording rec = in1.Recording;
-                Trigger trig = rec.Trigger;
-                return trig.Delay;
+                return GetSelectedMeas().Input.Recording.Trigger.Delay;
             }
             catch (System.Exception e)
             {
@@ -598,10 +590,10 @@ namespace Agilent.SA.Vsa.Scpi
                 // Bits 0x01 through 0x08 are read as channels 1 through 4, in order, and a
                 // trailing comma is added after every channel except the last. For example,
                 // channels 1, 3 and 4 enabled give the mask 0x0D and the reply "#B1,0,1,1".
-                retStr += ((int)inputChannels & 0x01) == 0x01 ? "1," : "0,";
-                retStr += ((int)inputChannels & 0x02) == 0x02 ? "1," : "0,";
-                retStr += ((int)inputChannels & 0x04) == 0x04 ? "1," : "0,";
-                retStr += ((int)inputChannels & 0x08) == 0x08 ? "1" : "0";
+                retStr += (inputChannels & InputChannels.Chan1) == InputChannels.Chan1 ? "1," : "0,";
+                retStr += (inputChannels & InputChannels.Chan2) == InputChannels.Chan2 ? "1," : "0,";
+                retStr += (inputChannels & InputChannels.Chan3) == InputChannels.Chan3 ? "1," : "0,";
+                retStr += (inputChannels & InputChannels.Chan4) == InputChannels.Chan4 ? "1" : "0";
                 // The "#B" prefix is added only after all four bits are read, so a failure partway
                 // through still returns an empty string.
                 retStr = "#B" + retStr;
@@ -760,8 +752,8 @@ namespace Agilent.SA.Vsa.Scpi
                 colorARGB = StripQuotes(colorARGB);
 
                 // A leading or trailing '#' is trimmed first, then 'H'. For example, "#HFF00FF00"
-                // becomes "FF00FF00", which has the required 8 characters, and line 705 rebuilds
-                // it as "#FF00FF00". The characters themselves are not checked as hex here.
+                // becomes "FF00FF00", which has the required 8 characters, and the line after the
+                // length check rebuilds it as "#FF00FF00". The characters themselves are not checked as hex here.
                 colorARGB = colorARGB.Trim(new char[] { '#' }).Trim(new char[] { 'H' });
                 if (colorARGB.Length != 8)
                     throw new ArgumentException("Invalid color argument.  Use 8 hex characters for ARGB values: FF00FF00 = opaque green");
