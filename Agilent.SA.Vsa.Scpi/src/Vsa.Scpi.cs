@@ -378,7 +378,7 @@ namespace Agilent.SA.Vsa.Scpi
             }
             // This write sits outside any try block, so an exception from the instrument object
             // here does not reach the error queue through this method.
-            GetVsa().Display.Traces[tracIndex - 1].Markers[markIndex - 1].BandType = (MarkerBandType)val;
+            GetVsa().Display.Traces[tracIndex - 1].Markers[markIndex - 1].BandType = val;
         }
         /// <summary>
         /// ${:TRACe:MARKer:BANDwidth:TYPE?""}
@@ -461,7 +461,7 @@ namespace Agilent.SA.Vsa.Scpi
                 }
             }
             // Like the band type write, this assignment is not guarded by a try block.
-            GetVsa().Display.Traces[tracIndex - 1].Markers[markIndex - 1].BandCalc = (MarkerBandCalc)val;
+            GetVsa().Display.Traces[tracIndex - 1].Markers[markIndex - 1].BandCalc = val;
         }
         /// <summary>
         /// ${:TRACe:MARKer:BANDwidth:CALCulate?""}

@@ -538,8 +538,8 @@ namespace Agilent.SA.Vsa.Scpi
 			{
 				InsertSystError(ErrorCodes.UnhandledException, e.Message, fullText);
 			}
-			// val is already a string, and stays empty if the read failed.
-			return val.ToString();
+			// val stays empty if the read failed.
+			return val;
 		}
 
 

@@ -48,7 +48,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // This uses the same one-based to zero-based user conversion as the query. For
                 // example, USER1 maps to index 0.
                 Agilent.SA.Vsa.Lte.Channel obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
-                obj.IsAutoSyncEnabled = (bool)value;
+                obj.IsAutoSyncEnabled = value;
             }
             catch (Exception ex)
             {
@@ -95,7 +95,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // The slot value is passed through unchecked. Any range checking is left to the
                 // model's SyncSlot setter, and a rejection is reported by the catch.
                 Agilent.SA.Vsa.Lte.Channel obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
-                obj.SyncSlot = (int)value;
+                obj.SyncSlot = value;
             }
             catch (Exception ex)
             {
@@ -137,7 +137,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.Channel obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // Only the coupling flag is written here. The RB start value itself is set by the
                 // RB:STARt command.
-                obj.IsRBStartCoupled = (bool)value;
+                obj.IsRBStartCoupled = value;
             }
             catch (Exception ex)
             {
@@ -177,7 +177,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.Channel obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // Only the coupling flag is written here. The RB end value itself is set by the
                 // RB:END command.
-                obj.IsRBEndCoupled = (bool)value;
+                obj.IsRBEndCoupled = value;
             }
             catch (Exception ex)
             {
@@ -217,7 +217,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.Channel obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // Only the coupling flag is written here. The modulation value itself is set by
                 // the MODulation commands.
-                obj.IsModTypeCoupled = (bool)value;
+                obj.IsModTypeCoupled = value;
             }
             catch (Exception ex)
             {
@@ -257,7 +257,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.Channel obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // Only the coupling flag is written here. The boost value itself is set by the
                 // POWer:BOOSt command.
-                obj.IsPowerBoostCoupled = (bool)value;
+                obj.IsPowerBoostCoupled = value;
             }
             catch (Exception ex)
             {
@@ -297,7 +297,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.Channel obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // Only the coupling flag is written here. The DMRS boost value itself is set by
                 // the DMRS:POWer:BOOSt command.
-                obj.IsDmrsPowerBoostCoupled = (bool)value;
+                obj.IsDmrsPowerBoostCoupled = value;
             }
             catch (Exception ex)
             {
@@ -343,7 +343,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // No ordering against RB end is enforced here. If the model rejects the start, the
                 // exception ends in the error queue.
-                obj.RBStart = (int)value;
+                obj.RBStart = value;
             }
             catch (Exception ex)
             {
@@ -385,7 +385,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // No ordering against RB start is enforced here. If the model rejects the end, the
                 // exception ends in the error queue.
-                obj.RBEnd = (int)value;
+                obj.RBEnd = value;
             }
             catch (Exception ex)
             {
@@ -427,7 +427,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // No ordering against slot end is enforced here. Any rejection from the model is
                 // reported by the catch.
-                obj.SlotStart = (int)value;
+                obj.SlotStart = value;
             }
             catch (Exception ex)
             {
@@ -469,7 +469,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // No ordering against slot start is enforced here. Any rejection from the model is
                 // reported by the catch.
-                obj.SlotEnd = (int)value;
+                obj.SlotEnd = value;
             }
             catch (Exception ex)
             {
@@ -576,7 +576,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // The handler keeps no reference between commands and looks up the user again
                 // every time, so it always acts on the current measurement.
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
-                obj.ModType = (Agilent.SA.Vsa.Lte.ModulationFormatType)outVal;
+                obj.ModType = outVal;
             }
             catch (Exception ex)
             {
@@ -620,7 +620,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // The boost is passed through as given, and the units and limits are whatever the
                 // model's PowerBoost setter enforces.
-                obj.PowerBoost = (double)value;
+                obj.PowerBoost = value;
             }
             catch (Exception ex)
             {
@@ -662,7 +662,7 @@ namespace Agilent.SA.Vsa.Scpi
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
                 // The DMRS boost is independent of the channel boost set by POWer:BOOSt, so each
                 // must be written separately.
-                obj.DmrsPowerBoost = (double)value;
+                obj.DmrsPowerBoost = value;
             }
             catch (Exception ex)
             {
@@ -720,7 +720,7 @@ namespace Agilent.SA.Vsa.Scpi
                 value = StripQuotes(value);
                 // The user is looked up only after the argument has passed the quote check.
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
-                obj.Name = (string)value;
+                obj.Name = value;
             }
             catch (Exception ex)
             {
@@ -811,7 +811,7 @@ namespace Agilent.SA.Vsa.Scpi
             try
             {
                 Agilent.SA.Vsa.Lte.AllocationBase obj = GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pucch;
-                obj.CW1ModType = (Agilent.SA.Vsa.Lte.ModulationFormatType)outVal;
+                obj.CW1ModType = outVal;
             }
             catch (Exception ex)
             {

@@ -498,9 +498,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             SpecColorMapType ret = GetVsa().Display.Traces[tracIndex - 1].Spectrogram.ColorMap;
             // The colour map name is returned in quotes, as the setter accepts it.
-            string strRet = Quote(((SpecColorMapType)ret).ToString());
-
-            return strRet;
+            return Quote(ret.ToString());
         }
 
         [Agilent.Interceptor.Framework.Intercept(":TRACe:SPECtrogram:THReshold")]

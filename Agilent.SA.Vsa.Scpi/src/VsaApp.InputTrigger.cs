@@ -161,7 +161,7 @@ namespace Agilent.SA.Vsa.Scpi
 
             if (Int32.TryParse(value, out intValue))
             {
-                String enumName = Enum.GetName(typeof(TriggerPeriodicSyncSource), (Int32)intValue);
+                String enumName = Enum.GetName(typeof(TriggerPeriodicSyncSource), intValue);
                 if (enumName != null)
                 {
                     InsertSystError(
@@ -235,7 +235,7 @@ namespace Agilent.SA.Vsa.Scpi
 
             if (Int32.TryParse(value, out intValue))
             {
-                String enumName = Enum.GetName(typeof(TriggerHoldoffStyle), (Int32)intValue);
+                String enumName = Enum.GetName(typeof(TriggerHoldoffStyle), intValue);
                 if (enumName != null)
                 {
                     InsertSystError(
@@ -385,7 +385,7 @@ namespace Agilent.SA.Vsa.Scpi
 
             if (Int32.TryParse(value, out intValue))
             {
-                String enumName = Enum.GetName(typeof(TriggerSlope), (Int32)intValue);
+                String enumName = Enum.GetName(typeof(TriggerSlope), intValue);
                 if (enumName != null)
                 {
                     InsertSystError(
@@ -484,7 +484,7 @@ namespace Agilent.SA.Vsa.Scpi
 
             if (Int32.TryParse(value, out intValue))
             {
-                String enumName = Enum.GetName(typeof(TriggerStyle), (Int32)intValue);
+                String enumName = Enum.GetName(typeof(TriggerStyle), intValue);
                 if (enumName != null)
                 {
                     InsertSystError(

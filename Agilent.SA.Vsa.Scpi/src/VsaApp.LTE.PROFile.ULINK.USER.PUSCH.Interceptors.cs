@@ -69,7 +69,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // User and allocation indexes arrive 1-based from the command and are shifted to
                 // 0-based here; a 0 or out-of-range index throws inside the try and is reported as
                 // an unhandled-exception error rather than escaping the handler.
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].ModType = (ModulationFormatType)enumValue;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].ModType = enumValue;
             }
             catch (System.Exception ex)
             {
@@ -112,7 +112,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].PowerBoost = (double)value;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].PowerBoost = value;
             }
             catch (System.Exception ex)
             {
@@ -150,7 +150,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].DmrsPowerBoost = (double)value;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].DmrsPowerBoost = value;
             }
             catch (System.Exception ex)
             {
@@ -225,7 +225,7 @@ namespace Agilent.SA.Vsa.Scpi
 
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].CW1ModType = (ModulationFormatType)enumValue;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].CW1ModType = enumValue;
             }
             catch (System.Exception ex)
             {
@@ -263,7 +263,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].CW1PowerBoost = (double)value;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].CW1PowerBoost = value;
             }
             catch (System.Exception ex)
             {
@@ -302,7 +302,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].DmrsGroup = (int)value;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].DmrsGroup = value;
             }
             catch (System.Exception ex)
             {
@@ -340,7 +340,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].DmrsSeq = (int)value;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].DmrsSeq = value;
             }
             catch (System.Exception ex)
             {
@@ -379,7 +379,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].DmrsCyclicShift = (int)value;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].DmrsCyclicShift = value;
             }
             catch (System.Exception ex)
             {
@@ -450,7 +450,7 @@ namespace Agilent.SA.Vsa.Scpi
 
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].Format = (PucchFormatType)enumValue;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].Format = enumValue;
             }
             catch (System.Exception ex)
             {
@@ -488,7 +488,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].CyclicShift = (int)value;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].CyclicShift = value;
             }
             catch (System.Exception ex)
             {
@@ -526,7 +526,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].IsMirroringEnabled = (bool)value;
+                GetUplinkUser(GetLteMeasExt(), userIndex - 1, fullText).Pusch.Allocations[allIndex - 1].IsMirroringEnabled = value;
             }
             catch (System.Exception ex)
             {

@@ -16,8 +16,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                // isCoupled is already a bool, so this conversion returns the same value.
-                GetSelectedMeas().Input.Analog.IsCouplePairedChannels = Convert.ToBoolean(isCoupled);
+                GetSelectedMeas().Input.Analog.IsCouplePairedChannels = isCoupled;
             }
             catch
             (Exception ex)
@@ -432,7 +431,7 @@ namespace Agilent.SA.Vsa.Scpi
                 InsertSystError(ErrorCodes.UnhandledException, ex.Message, fullText);
             }
 
-            return couplingtypestring.ToString();
+            return couplingtypestring;
         }
 
         #endregion INPut:ANALog:COUPling:CHANnel and Query
@@ -633,7 +632,7 @@ namespace Agilent.SA.Vsa.Scpi
                 InsertSystError(ErrorCodes.UnhandledException, ex.Message, fullText);
             }
 
-            return strCnx.ToString();
+            return strCnx;
         }
 
         #endregion INPut:ANALog:CONNection:CHANnel and Query
