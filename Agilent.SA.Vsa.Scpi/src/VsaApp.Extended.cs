@@ -544,8 +544,7 @@ namespace Agilent.SA.Vsa.Scpi
         [Agilent.Interceptor.Framework.Intercept(":TRACe:SPECtrogram:ENHance?")]
         public double SpectrogramEnhanceQuery(string fullText, string argText, int tracIndex)
         {
-            double ret = GetVsa().Display.Traces[tracIndex - 1].Spectrogram.Enhance;
-            return ret;
+            return GetVsa().Display.Traces[tracIndex - 1].Spectrogram.Enhance;
         }
 
 

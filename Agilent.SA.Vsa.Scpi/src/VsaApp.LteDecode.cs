@@ -17,8 +17,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				double result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PschScaleFactor;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PschScaleFactor;
 			}
 			catch (System.Exception e)
 			{
@@ -137,8 +136,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PucchCqiPmiInformationSize;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PucchCqiPmiInformationSize;
 			}
 			catch (System.Exception e)
 			{
@@ -170,8 +168,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PucchHarqAckInformationSize;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PucchHarqAckInformationSize;
 			}
 			catch (System.Exception e)
 			{
@@ -264,8 +261,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschCqiPmiInformationSize;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschCqiPmiInformationSize;
 			}
 			catch (System.Exception e)
 			{
@@ -294,8 +290,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschCqiPmiOffsetIndex;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschCqiPmiOffsetIndex;
 			}
 			catch (System.Exception e)
 			{
@@ -324,8 +319,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschHarqAckInformationSize;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschHarqAckInformationSize;
 			}
 			catch (System.Exception e)
 			{
@@ -354,8 +348,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschHarqAckOffsetIndex;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschHarqAckOffsetIndex;
 			}
 			catch (System.Exception e)
 			{
@@ -384,8 +377,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschRIInformationSize;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschRIInformationSize;
 			}
 			catch (System.Exception e)
 			{
@@ -414,8 +406,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschRIOffsetIndex;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().PuschRIOffsetIndex;
 			}
 			catch (System.Exception e)
 			{
@@ -511,8 +502,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().RARntiRangeMaxValue;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().RARntiRangeMaxValue;
 			}
 			catch (System.Exception e)
 			{
@@ -541,8 +531,7 @@ namespace Agilent.SA.Vsa.Scpi
 		{
 			try
 			{
-				int result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().RARntiRangeMinValue;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Lte.MeasurementExtension>().RARntiRangeMinValue;
 			}
 			catch (System.Exception e)
 			{

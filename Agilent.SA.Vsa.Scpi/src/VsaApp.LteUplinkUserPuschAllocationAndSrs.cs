@@ -239,8 +239,7 @@ namespace Agilent.SA.Vsa.Scpi
 			try
 			{
 				// userIndex is one-based, so user 1 is UplinkUsers[0].
-				int count = GetLteMeasExt().UplinkUsers[userIndex - 1].Pusch.Allocations.Count;
-				return count;
+				return GetLteMeasExt().UplinkUsers[userIndex - 1].Pusch.Allocations.Count;
 			}
 			catch (Exception e)
 			{

@@ -84,8 +84,7 @@ namespace Agilent.SA.Vsa.Scpi
 			{
 				// A failure here, such as a missing measurement or extension, leads to the catch
 				// block rather than reaching the caller.
-				Double result = this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().SearchLength;
-				return result;
+				return this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().SearchLength;
 			}
 			catch (Exception ex)
 			{
@@ -119,8 +118,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
 			try
 			{
-				Boolean result = this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().ShowFilteredCpe;
-				return result;
+				return this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().ShowFilteredCpe;
 			}
 			catch (Exception ex)
 			{
@@ -149,8 +147,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
 			try
 			{
-				Int32 result = this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().SubcarrierNumber;
-				return result;
+				return this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().SubcarrierNumber;
 			}
 			catch (Exception ex)
 			{
@@ -259,8 +256,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
 			try
 			{
-				Double result = this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().SymbolGateLength;
-				return result;
+				return this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().SymbolGateLength;
 			}
 			catch (Exception ex)
 			{
@@ -289,8 +285,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
 			try
 			{
-				Double result = this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().SymbolTimeAdjustment;
-				return result;
+				return this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().SymbolTimeAdjustment;
 			}
 			catch (Exception ex)
 			{
@@ -397,8 +392,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
 			try
 			{
-				Double result = this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().TimeScaleFactor;
-				return result;
+				return this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().TimeScaleFactor;
 			}
 			catch (Exception ex)
 			{
@@ -429,8 +423,7 @@ namespace Agilent.SA.Vsa.Scpi
         {
 			try
 			{
-				Double result = this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().ToneNullingThreshold;
-				return result;
+				return this.GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.MBOfdm.MeasurementExtension>().ToneNullingThreshold;
 			}
 			catch (Exception ex)
 			{

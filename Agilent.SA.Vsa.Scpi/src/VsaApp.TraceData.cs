@@ -164,9 +164,7 @@ namespace Agilent.SA.Vsa.Scpi
         [RelatedCommand("Agilent.SA.Vsa.Interfaces.Trace.PhaseOffset", "-")]
         public double TracePhaseOffsetQuery(string fullText, int tracIndex)
         {
-          double value;
-          value = GetVsa().Display.Traces[tracIndex - 1].PhaseOffset;
-          return value;
+          return GetVsa().Display.Traces[tracIndex - 1].PhaseOffset;
         }
         #endregion
 
@@ -194,9 +192,7 @@ namespace Agilent.SA.Vsa.Scpi
         [RelatedCommand("Agilent.SA.Vsa.Interfaces.Trace.UnwrapRef", "-")]
         public double TraceUnwrapRefQuery(string fullText, int tracIndex)
         {
-          double value;
-          value = GetVsa().Display.Traces[tracIndex - 1].UnwrapRef;
-          return value;
+          return GetVsa().Display.Traces[tracIndex - 1].UnwrapRef;
         }
         #endregion
 
@@ -223,9 +219,7 @@ namespace Agilent.SA.Vsa.Scpi
         [RelatedCommand("Agilent.SA.Vsa.Interfaces.Trace.Aperture", "-")]
         public double TraceApertureQuery(string fullText, int tracIndex)
         {
-          double value;
-          value = GetVsa().Display.Traces[tracIndex - 1].Aperture;
-          return value;
+          return GetVsa().Display.Traces[tracIndex - 1].Aperture;
         }
         #endregion
 
@@ -684,9 +678,7 @@ namespace Agilent.SA.Vsa.Scpi
         [RelatedCommand("Agilent.SA.Vsa.Interfaces.Trace.XLeft", "-")]
         public double TraceXStartQuery(string fullText, int tracIndex)
         {
-          double value;
-          value = GetVsa().Display.Traces[tracIndex - 1].XLeft;
-          return value;
+          return GetVsa().Display.Traces[tracIndex - 1].XLeft;
         }
         #endregion
 
@@ -699,9 +691,7 @@ namespace Agilent.SA.Vsa.Scpi
         [RelatedCommand("Agilent.SA.Vsa.Interfaces.Trace.XRight", "-")]
         public double TraceXStopQuery(string fullText, int tracIndex)
         {
-          double value;
-          value = GetVsa().Display.Traces[tracIndex - 1].XRight;
-          return value;
+          return GetVsa().Display.Traces[tracIndex - 1].XRight;
         }
         #endregion
 

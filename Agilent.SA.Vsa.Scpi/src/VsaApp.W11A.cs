@@ -14,11 +14,9 @@ namespace Agilent.SA.Vsa.Scpi
 			// Query pattern shared by every getter here: read the property of the first
 			// measurement's extension, and on any exception log a system error and return the
 			// framework's undefined value for the type instead of throwing to the remote caller.
-			bool result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().IsNormalized;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().IsNormalized;
 			}
 			catch(Exception ex)
 			{
@@ -52,11 +50,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_IsTrackAmplitude", "-" )]
 		public bool _SENSe_W11A_ADVanced_TRCK_AMPLitudeQuery(string fullText)
 		{
-			bool result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().IsTrackAmplitude;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().IsTrackAmplitude;
 			}
 			catch(Exception ex)
 			{
@@ -85,11 +81,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_IsTrackPhase", "-" )]
 		public bool _SENSe_W11A_ADVanced_TRCK_PHASeQuery(string fullText)
 		{
-			bool result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().IsTrackPhase;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().IsTrackPhase;
 			}
 			catch(Exception ex)
 			{
@@ -118,11 +112,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_IsTrackTiming", "-" )]
 		public bool _SENSe_W11A_ADVanced_TRCK_TIMingQuery(string fullText)
 		{
-			bool result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().IsTrackTiming;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().IsTrackTiming;
 			}
 			catch(Exception ex)
 			{
@@ -151,11 +143,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_MeasurementInterval", "-" )]
 		public int _SENSe_W11A_TIME_INTervalQuery(string fullText)
 		{
-			int result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().MeasurementInterval;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().MeasurementInterval;
 			}
 			catch(Exception ex)
 			{
@@ -184,11 +174,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_MeasurementOffset", "-" )]
 		public int _SENSe_W11A_TIME_OFFSetQuery(string fullText)
 		{
-			int result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().MeasurementOffset;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().MeasurementOffset;
 			}
 			catch(Exception ex)
 			{
@@ -285,11 +273,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_ResultLength", "-" )]
 		public int _SENSe_W11A_TIME_RLENgthQuery(string fullText)
 		{
-			int result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().ResultLength;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().ResultLength;
 			}
 			catch(Exception ex)
 			{
@@ -318,11 +304,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_ResultLengthMaximum", "-" )]
 		public int _SENSe_W11A_TIME_RLENgth_MAXimumQuery(string fullText)
 		{
-			int result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().ResultLengthMaximum;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().ResultLengthMaximum;
 			}
 			catch(Exception ex)
 			{
@@ -428,11 +412,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_SearchLength", "-" )]
 		public double _SENSe_W11A_TIME_SLENgthQuery(string fullText)
 		{
-			double result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().SearchLength;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().SearchLength;
 			}
 			catch(Exception ex)
 			{
@@ -534,11 +516,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_SubcarrierNumber", "-" )]
 		public int _SENSe_W11A_ADVanced_SUBCarrier_NUMBerQuery(string fullText)
 		{
-			int result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().SubcarrierNumber;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().SubcarrierNumber;
 			}
 			catch(Exception ex)
 			{
@@ -636,11 +616,9 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_SubcarrierSpacing", "-" )]
 		public double _SENSe_W11A_ADVanced_SUBCarrier_SPACingQuery(string fullText)
 		{
-			double result;
 			try
 			{
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().SubcarrierSpacing;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().SubcarrierSpacing;
 			}
 			catch(Exception ex)
 			{
@@ -669,13 +647,11 @@ namespace Agilent.SA.Vsa.Scpi
 		[RelatedCommand( "Agilent.SA.Vsa.Wlan80211Agjp.Interfaces.MeasurementExtension.get_SymbolTimeAdjustment", "-" )]
 		public double _SENSe_W11A_ADVanced_SYMBol_TIMeadjQuery(string fullText)
 		{
-			double result;
 			try
 			{
 				// This setting has only a query handler here; no matching setter is mapped in this
 				// class.
-				result = GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().SymbolTimeAdjustment;
-				return result;
+				return GetVsa().Measurements[0].GetMeasurementExtension<Agilent.SA.Vsa.Wlan80211Agjp.MeasurementExtension>().SymbolTimeAdjustment;
 			}
 			catch(Exception ex)
 			{
