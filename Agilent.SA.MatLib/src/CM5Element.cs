@@ -302,8 +302,7 @@ namespace Agilent.SA.MatLib
         public static int FillSize(int nCnt)
         {
             int nOff = nCnt % 8;
-            int nSize = (nOff > 0) ? (8 - nOff) : 0;
-            return nSize;
+            return (nOff > 0) ? (8 - nOff) : 0;
         }
 
         public int FillSize()

@@ -142,7 +142,6 @@ namespace Agilent.SA.MatLib
 		
 		public void WriteKey(string key, Type dataType, int points, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isComplex)
 		{
-			int num2;
 			this._key = key;
 			this._isComplex = isComplex;
 			this._dataType = arrayTypeOf(dataType);
@@ -151,30 +150,22 @@ namespace Agilent.SA.MatLib
 			{
 				dataType = dataType.GetElementType();
 			}
-			if (isComplex)
-			{
-				num2 = 2;
-			}
-			else
-			{
-				num2 = 1;
-			}
-			int num = num2 * elemBytes(dataType);
+			int bytesPerPoint = (isComplex ? 2 : 1) * elemBytes(dataType);
 			// Unsupported types have zero size, so they are counted as one byte each; this also
 			// keeps the division below from dividing by zero.
-			if (num < 1)
+			if (bytesPerPoint < 1)
 			{
-				num = 1;
+				bytesPerPoint = 1;
 			}
-			// Dividing rather than multiplying keeps points * num from overflowing int. Example:
+			// Dividing rather than multiplying keeps points * bytesPerPoint from overflowing int. Example:
 			// with 1000 bytes left and complex double (16 bytes per point), at most 62 points fit.
-			if (points > this._nCntMax / num)
+			if (points > this._nCntMax / bytesPerPoint)
 			{
 				throw new ArgumentException("File is too large");
 			}
 			// _nCntMax is the remaining byte budget, so every key written shrinks what later keys
 			// may use.
-			this._nCntMax -= points * num;
+			this._nCntMax -= points * bytesPerPoint;
 			this._nCnt = points;
 			this._nCols = 1;
 			this._nOffset = 0;
@@ -188,17 +179,7 @@ namespace Agilent.SA.MatLib
 		
 		public void WriteKeyData(string key, object data)
 		{
-			Type type = null;
-			Type type2;
-			if (data != null)
-			{
-				type2 = data.GetType();
-			}
-			else
-			{
-				type2 = null;
-			}
-			type = type2;
+			Type type = (data != null) ? data.GetType() : null;
 			int points = 1;
 			if (type != null && type.IsArray)
 			{
@@ -210,17 +191,7 @@ namespace Agilent.SA.MatLib
 		public void WriteKeyData(string key, object data, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isComplex)
 		{
 			int points;
-			Type type = null;
-			Type type2;
-			if (data != null)
-			{
-				type2 = data.GetType();
-			}
-			else
-			{
-				type2 = null;
-			}
-			type = type2;
+			Type type = (data != null) ? data.GetType() : null;
 			points = 1;
 			if (type != null && type.IsArray)
 			{
@@ -246,35 +217,16 @@ namespace Agilent.SA.MatLib
 		
 		public void WriteKeyData(string key, object data, int points, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isComplex)
 		{
-			int num2;
-			Type dataType = null;
-			Type type;
-			if (data != null)
-			{
-				type = data.GetType();
-			}
-			else
-			{
-				type = null;
-			}
-			dataType = type;
+			Type dataType = (data != null) ? data.GetType() : null;
 			// Anything that is not an array is written as a single real point.
 			if (dataType == null || !dataType.IsArray)
 			{
 				points = 1;
 				isComplex = false;
 			}
-			if (isComplex)
-			{
-				num2 = 2;
-			}
-			else
-			{
-				num2 = 1;
-			}
-			int num = num2 * points;
+			int count = (isComplex ? 2 : 1) * points;
 			this.WriteKey(key, dataType, points, isComplex);
-			this.WriteData(data, num);
+			this.WriteData(data, count);
 		}
 		
 		public unsafe Array ReadData(int count)
@@ -292,8 +244,7 @@ namespace Agilent.SA.MatLib
 			}
 			array = Array.CreateInstance(type, count);
 			this.ReadData(ref array, count);
-			Array result = array;
-			return result;
+			return array;
 		}
 		
 		private void CleanUp()

@@ -100,9 +100,9 @@ namespace Agilent.SA.MatLib
 		/// </summary>
 		public void ReadData(ref Array data, int count)
 		{
-			int num = this._isComplex ? 2 : 1;
-			int points = Math.Min(count, this._nCnt - this._nOffset) / num;
-			if (this._oFile.ReadData(this._nOffset / num, points) == null)
+			int valuesPerPoint = this._isComplex ? 2 : 1;
+			int points = Math.Min(count, this._nCnt - this._nOffset) / valuesPerPoint;
+			if (this._oFile.ReadData(this._nOffset / valuesPerPoint, points) == null)
 			{
 				throw new IOException("Cannot read the data of " + this._key);
 			}
@@ -115,7 +115,7 @@ namespace Agilent.SA.MatLib
 					data.SetValue(Convert.ChangeType(this._pMat.GetImag(i), type), j++);
 				}
 			}
-			this._nOffset += points * num;
+			this._nOffset += points * valuesPerPoint;
 		}
 
 		/// <summary>

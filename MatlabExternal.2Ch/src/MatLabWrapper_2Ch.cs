@@ -13,8 +13,7 @@ namespace MatlabExternal
             // The compiled routine is created once per wrapper and reused for every call.
             implementation = new MatLabAlgorithm_2Ch.Algorithm_class();
             // The name is read once from the routine and cached for the Name property.
-            object obj = implementation.Name();
-            m_Name = obj.ToString();
+            m_Name = implementation.Name().ToString();
         }
 
         public override string Name

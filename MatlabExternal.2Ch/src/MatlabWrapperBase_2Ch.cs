@@ -11,7 +11,7 @@ namespace MatlabExternal
         #region Adapt between OMA and MWArray
         public override void Preprocess(double[][] dataIn, out double[][] dataOut, ref double sampleRate, double symbolRate, double[] procParam, int firstCall)
         {
-            int numChannels = (int)dataIn.Length;
+            int numChannels = dataIn.Length;
             dataOut = null;
             //make sure all arrays are equal length
             int nPoints = dataIn[0].Length;
@@ -25,11 +25,9 @@ namespace MatlabExternal
                 }
             }
             //create the MWNumericArray for data
-            MWNumericArray temp = null;
-
             // Packs channel 0 as the real part and channel 1 as the imaginary part of one
             // nPoints-by-1 complex column, so at least two channels are needed.
-            temp = new MWNumericArray(nPoints, 1, (double[])dataIn[0], dataIn[1]);
+            MWNumericArray signal = new MWNumericArray(nPoints, 1, dataIn[0], dataIn[1]);
 
             MWArray s = (MWNumericArray)symbolRate;
             MWArray fs_ = (MWNumericArray)sampleRate;
@@ -42,7 +40,7 @@ namespace MatlabExternal
             // Passed on as the guess state for the routine.
             MWArray g = (MWNumericArray)firstCall;
             //invoke the preprocess of derived class
-            MWArray[] result= this.Preprocess(2, temp, s, fs_, p, g);
+            MWArray[] result= this.Preprocess(2, signal, s, fs_, p, g);
             //convert the result from MWarray to doubles
             dataOut = new double[numChannels][];
             // A second output, when returned, is taken as the new sample rate; otherwise

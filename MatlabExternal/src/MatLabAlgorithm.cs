@@ -50,13 +50,11 @@ namespace MatlabExternal
             }
 
             // convert dataIn to an MWNumericArray
-            MWNumericArray tempInput = null;
-            MWNumericArray tempOutput = null;
             // dataIn holds two complex signals as four real arrays: slots 0 and 1 are the real and
             // imaginary parts of the first, slots 2 and 3 of the second. Each becomes an iLen-by-1
             // complex column.
-            tempInput = new MWNumericArray(iLen, 1, dataIn[0], dataIn[1]);
-            tempOutput = new MWNumericArray(iLen, 1, dataIn[2], dataIn[3]);
+            MWNumericArray firstSignalMWA = new MWNumericArray(iLen, 1, dataIn[0], dataIn[1]);
+            MWNumericArray secondSignalMWA = new MWNumericArray(iLen, 1, dataIn[2], dataIn[3]);
 
             // convert symbolRate to an MWNumericArray
             MWNumericArray symbolRateMWA = (MWNumericArray)symbolRate;
@@ -74,7 +72,7 @@ namespace MatlabExternal
 
             // Calculate the preprocessing function
             MWArray[] result =
-                Preprocess(3, tempInput, tempOutput, symbolRateMWA, sampleRateMWA, procParamMWA, firstCallMWA);
+                Preprocess(3, firstSignalMWA, secondSignalMWA, symbolRateMWA, sampleRateMWA, procParamMWA, firstCallMWA);
 
             // convert returned value to double in a form expected by client
             dataOut = new double[numElem][];
