@@ -354,9 +354,7 @@ namespace Agilent.SA.Vsa.Scpi
                 portNumber = -1;
 
             Output.Log("VSA_SCPI", "Connecting to VSA", "Port: " + portNumber, "");
-            var retVal = ApplicationFactory.Create(createNewInstance, version, hostname, (int)portNumber, secondsToWait, (CreateOptions)options, commandLineArgs);
- 
-            return retVal;
+            return ApplicationFactory.Create(createNewInstance, version, hostname, (int)portNumber, secondsToWait, (CreateOptions)options, commandLineArgs);
         }
 
         [RelatedCommand("Agilent.SA.Vsa.Interfaces.Application.IsMessageEnabled", "-")]

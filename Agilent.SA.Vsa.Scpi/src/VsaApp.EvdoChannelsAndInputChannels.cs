@@ -642,7 +642,7 @@ namespace Agilent.SA.Vsa.Scpi
         }
 
         /// <summary>
-        /// Maps the same strings as GetChannelTypeStringFromEnum in reverse, so a queried reply can
+        /// Maps the same strings as GetChannelTypeEnumFromString in reverse, so a queried reply can
         /// be sent back as a set command. An unmapped enum gives an empty string.
         /// </summary>
         private string GetChannelTypeStringFromEnum(LogicalChannelType channelTypeEnum)

@@ -26,9 +26,8 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 // userIndex is one-based on the remote interface; index 1 selects element 0. An
                 // index of 0 or past the end throws, and the catch reports the failure.
-                var s = GetLteMeasExt().UplinkUsers[userIndex - 1].Name;
                 // Names are quoted so the reply parses as a single string argument.
-                return Quote(s);
+                return Quote(GetLteMeasExt().UplinkUsers[userIndex - 1].Name);
             }
             catch (Exception exc)
             {

@@ -727,11 +727,9 @@ namespace Agilent.SA.Vsa.Scpi
         {
             try
             {
-                Agilent.SA.Vsa.TraceCollection traces;
-                traces = GetVsa().Display.Traces;
                 // Default ordering is combined with retained content proportions. rows and columns
                 // are passed through without any check here.
-                traces.ArrangeWindows(Agilent.SA.Vsa.ArrangeWindowHints.Order_Default |
+                GetVsa().Display.Traces.ArrangeWindows(Agilent.SA.Vsa.ArrangeWindowHints.Order_Default |
                 Agilent.SA.Vsa.ArrangeWindowHints.Proportions_ContentRetained, rows, columns);
             }
             catch (Exception e)

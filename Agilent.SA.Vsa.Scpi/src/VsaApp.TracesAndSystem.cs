@@ -435,7 +435,7 @@ namespace Agilent.SA.Vsa.Scpi
                 string createParams = string.Format("NewInstance={0};Version={1};Hostname={2};DotNetPort={3};WaitTimeout={4};Options={5};CommandLineArgs={6}",
                     newInstance, version, hostname, port, waitSecs, createOptions, commandLineArgs);
                 Output.Log("VSA Application is not running", "Attempting to start VSA", "With specified parameters", createParams);
-                _VsaApp = CreateVsaInstance(newInstance, version, hostname, (int?)port, waitSecs, createOptions, commandLineArgs);
+                _VsaApp = CreateVsaInstance(newInstance, version, hostname, port, waitSecs, createOptions, commandLineArgs);
                 // Reading the license count right away confirms the new instance answers; if it
                 // throws, the catch reports a failed start even though _VsaApp is already set.
                 Output.Log("VSAModule", "VSA Enabled: License Count = "+_VsaApp.Licenses.Count.ToString(), "", "");
