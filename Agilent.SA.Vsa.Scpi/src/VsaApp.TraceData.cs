@@ -883,7 +883,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 case IeeeDataFormat.ASCii:
 
-                parsedString = string.Join(",", R64.Select(value => value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                parsedString = FormatArrayAsCommaSeparatedString(R64);
 
                 break;
 
@@ -992,7 +992,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
               case IeeeDataFormat.ASCii:
 
-                parsedString = string.Join(",", R64.Select(value => value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                parsedString = FormatArrayAsCommaSeparatedString(R64);
 
               break;
 
@@ -1051,7 +1051,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
               case IeeeDataFormat.ASCii:
 
-                parsedString = string.Join(",", R64.Select(value => value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                parsedString = FormatArrayAsCommaSeparatedString(R64);
 
                 break;
 
