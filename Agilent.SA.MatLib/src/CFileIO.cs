@@ -298,7 +298,7 @@ namespace Agilent.SA.MatLib
 
         /// <summary>
         /// Text is stored as one double per character in a 1 by n row. Each character is cast
-        /// through sbyte, so codes above 127 become negative.
+        /// through byte, so every code is stored as 0 to 255.
         /// </summary>
         public void Set(string sName, string val)
         {
@@ -308,7 +308,7 @@ namespace Agilent.SA.MatLib
             {
                 s = new double[nLen];
                 for (int p = 0; p < nLen; ++p)
-                    s[p] = (sbyte)val[p];
+                    s[p] = (byte)val[p];
             }
             Set(sName, M4DataType.AGILENT_DOUBLE, s, null, nLen, false, 1);
             if (nLen > 0)

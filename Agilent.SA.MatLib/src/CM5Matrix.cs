@@ -194,7 +194,7 @@ namespace Agilent.SA.MatLib
             return (ClassID() == M5ClassID.UINT8);
         }
         /// <summary>
-        /// INT8 data is reported as short, UINT16 as int and UINT32 as float, so each value fits
+        /// INT8 data is reported as short, UINT16 as int and UINT32 as double, so each value fits
         /// the wider type.
         /// </summary>
         public bool IsShort()
@@ -207,11 +207,11 @@ namespace Agilent.SA.MatLib
         }
         public bool IsFloat()
         {
-            return (ClassID() == M5ClassID.SINGLE || ClassID() == M5ClassID.UINT32);
+            return (ClassID() == M5ClassID.SINGLE);
         }
         public bool IsDouble()
         {
-            return (ClassID() == M5ClassID.DOUBLE);
+            return (ClassID() == M5ClassID.DOUBLE || ClassID() == M5ClassID.UINT32);
         }
 
         /// <summary>

@@ -82,6 +82,14 @@ namespace Agilent.SA.MatLib.Tests
             }
             Assert.Equal("re float64 [1.5, -2.0, 3.0]\niq complex64 [(1+2j), (3-4j)]\nn int32 [7, -8]\none float64 [2.5]",
                 Python(LoadAll));
+            if (format != FormatType.Mat4)
+                return;
+            // A version 4 text matrix keeps each character as its code 0 to 255.
+            CM4File text = new CM4File();
+            text.Open(m_path, AccessType.Write);
+            text.Write("s", "café A");
+            text.Close();
+            Assert.Equal("s <U6 ['café A']", Python(LoadAll));
         }
 
         [Fact]
@@ -99,9 +107,10 @@ namespace Agilent.SA.MatLib.Tests
         public void ReadsScipyVersion5File(string compressed)
         {
             Python("sio.savemat(p, {'re': np.array([1.5, -2, 3]), 'iq': np.array([1+2j, 3-4j], np.complex64), " +
-                "'n': np.array([7, -8], np.int32), 'b': np.array([-3, 4], np.int8)}, do_compression=" + compressed + ")");
+                "'n': np.array([7, -8], np.int32), 'b': np.array([-3, 4], np.int8), " +
+                "'u': np.array([[16777217, 4294967295, 7]], np.uint32)}, do_compression=" + compressed + ")");
             Assert.Equal(new[] { "re Double[] 3 False: 1.5,-2,3", "iq Single[] 2 True: 1,2,3,-4", "n Int32[] 2 False: 7,-8",
-                "b Int16[] 2 False: -3,4" }, ReadAll(FormatType.Any));
+                "b Int16[] 2 False: -3,4", "u Double[] 3 False: 16777217,4294967295,7" }, ReadAll(FormatType.Any));
         }
 
         [Fact]
