@@ -769,8 +769,8 @@ namespace Agilent.SA.Vsa.Scpi
                 // Quotes are removed before the lookup, so the extension sees the bare parameter
                 // name.
                 var param = GetSelectedMeas().Input.Extensions[extIndex - 1].GetParameter(InstrumentType.BQP, StripQuotes(parameterName));
-                // The reply is the parameter's ToString() text, returned as arbitrary ASCII.
-                return param.ToString();
+                // The reply is the parameter's text in the invariant culture, returned as arbitrary ASCII.
+                return Convert.ToString(param, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {

@@ -30,7 +30,7 @@ namespace Agilent.SA.Vsa.Scpi
 				// Quotes are stripped first so that a quoted SCPI string parses as a bare enum
 				// name.
 				itemName = StripQuotes( itemName );
-				bool parsed = Enum.TryParse( itemName, out aGraphItem );
+				bool parsed = Enum.TryParse( itemName, true, out aGraphItem );
 
 				if ( !parsed )
 				{

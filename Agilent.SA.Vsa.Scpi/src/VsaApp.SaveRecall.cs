@@ -72,11 +72,11 @@ namespace Agilent.SA.Vsa.Scpi
                     newStandardString = argList[0];
                     // double.Parse runs before the try block below, so a malformed bitrate throws
                     // out of this handler instead of being reported through InsertSystError.
-                    bitrate = double.Parse(argList[1]);
+                    bitrate = double.Parse(argList[1], System.Globalization.CultureInfo.InvariantCulture);
                     break;
                 case 3: //standard, bitrate, ispassive
                     newStandardString = argList[0];
-                    bitrate = double.Parse(argList[1]);
+                    bitrate = double.Parse(argList[1], System.Globalization.CultureInfo.InvariantCulture);
                     ispassive = ParseBoolean(argList[2]);
                     break;
                 // Zero arguments are impossible here because Split always returns at least one

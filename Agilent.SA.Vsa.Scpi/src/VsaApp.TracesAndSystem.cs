@@ -657,7 +657,7 @@ namespace Agilent.SA.Vsa.Scpi
             _ErrorList.Remove(error);
 
             // Format the string, adding quotes around the message
-            string code = (error.Code < 0) ? error.Code.ToString() : "+" + error.Code.ToString();
+            string code = (error.Code < 0) ? error.Code.ToString(System.Globalization.CultureInfo.InvariantCulture) : "+" + error.Code.ToString(System.Globalization.CultureInfo.InvariantCulture);
             return string.Format("{0},\"{1}\"", code, error.Message);
         }
 

@@ -259,7 +259,7 @@ namespace Agilent.SA.Vsa.Scpi
                 // logged.
                 foreach (var chan in GetSelectedMeas().Input.Analog.Channels)
                 {
-                    retVal_builder.Append(chan.Range);
+                    retVal_builder.Append(chan.Range.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     retVal_builder.Append(',');
                 }
             }
@@ -859,7 +859,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 foreach (var chan in GetSelectedMeas().Input.Analog.Channels)
                 {
-                    retVal_builder.Append(chan.Impedance);
+                    retVal_builder.Append(chan.Impedance.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     retVal_builder.Append(',');
                 }
             }
@@ -1034,7 +1034,7 @@ namespace Agilent.SA.Vsa.Scpi
             {
                 foreach (var chan in GetSelectedMeas().Input.Analog.Channels)
                 {
-                    retVal_builder.Append(chan.RefImpedance);
+                    retVal_builder.Append(chan.RefImpedance.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     retVal_builder.Append(',');
                 }
             }

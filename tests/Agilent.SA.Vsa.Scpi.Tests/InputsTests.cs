@@ -72,6 +72,13 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 {
                     scpi.Send(":INP:ANAL:MIX:LEV:LIST -10.5,-3.25");
                     Assert.Equal("-10.5,-3.25", scpi.Send(":INP:ANAL:MIX:LEV:LIST?"));
+                    Assert.Equal("0.5,0.2", scpi.Send(":INP:ANAL:RANG:LIST?"));
+                    scpi.Send(":INP:ANAL:IMP:LIST 50.5,75.25");
+                    Assert.Equal("50.5,75.25", scpi.Send(":INP:ANAL:IMP:LIST?"));
+                    scpi.Send(":INP:ANAL:IMP:REF:LIST 50.5,75.25");
+                    Assert.Equal("50.5,75.25", scpi.Send(":INP:ANAL:IMP:REF:LIST?"));
+                    scpi.Send(":INP:EXT:PAR:SET \"Range\",\"0.5\"");
+                    Assert.Equal("0.5", scpi.Send(":INP:EXT:PAR:GET? \"Range\""));
                 }
                 finally
                 {

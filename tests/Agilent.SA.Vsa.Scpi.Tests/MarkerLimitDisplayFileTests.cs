@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -160,6 +162,7 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 scpi.Send(":DISPlay:COLor \"#HFF0000FF\",\"Grid\"");
                 scpi.Send(":MMEMory:LOAD:DISPlay \"" + folder.File("display.txt") + "\"");
                 Assert.Equal("#HFF00FF00", scpi.Send(":DISPlay:COLor? \"Grid\""));
+                Assert.Equal("#HFF00FF00", scpi.Send(":DISPlay:COLor? \"grid\""));
 
                 scpi.Send(":TRACe2:VISible OFF");
                 scpi.Send(":MMEMory:STORe:LAYout \"" + folder.File("layout.txt") + "\"");
@@ -232,6 +235,15 @@ namespace Agilent.SA.Vsa.Scpi.Tests
                 Assert.Equal("160000", scpi.Send(":RFID:RET:BITRate?"));
                 Assert.Equal("0", scpi.Send(":RFID:RET:PASSive?"));
                 Assert.Empty(scpi.Errors());
+                // A decimal comma and the culture's own minus sign reach neither the bit rate nor the error code.
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("sv-SE");
+                scpi.Send(":RFID:PRESet \"iso18000\",62.5e3");
+                scpi.Send(":FOO:BAR");
+                List<string> errors = scpi.Errors();
+                CultureInfo.CurrentCulture = culture;
+                Assert.Equal("62500", scpi.Send(":RFID:RET:BITRate?"));
+                Assert.Equal(new[] { "-113,\"Undefined header;:FOO:BAR\"" }, errors);
             }
         }
 
